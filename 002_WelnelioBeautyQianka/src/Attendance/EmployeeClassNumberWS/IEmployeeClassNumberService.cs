@@ -1,0 +1,36 @@
+namespace Welnelio.Beauty.Qianka.Attendance.EmployeeClassNumberWS {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Attendance.EmployeeClassNumberWS.IEmployeeClassNumberService")]
+    public interface IEmployeeClassNumberService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/GetData", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/GetDataResponse")]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet GetData();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/GetDataByEmployeeClassNumberID", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/GetDataByEmployeeClassNumberIDResponse")]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet GetDataByEmployeeClassNumberID(int EmployeeClassNumberID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/Update", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/UpdateResponse")]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet Update(out string errMessage, Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet _UpdateDS);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/Delete", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/DeleteResponse")]
+        string Delete(int EmployeeClassNumberID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/Search", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/SearchResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(object[][]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(object[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(int[]))]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet Search(object[][] criterion);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/GetDataByEmployeeIDAndClassDate", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/GetDataByEmployeeIDAndClassDateResponse")]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet GetDataByEmployeeIDAndClassDate(int employeeID, System.DateTime classDate);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/GetDateByEmployeeIDAndFromToDate", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/GetDateByEmployeeIDAndFromToDateResponse")]
+        Welnelio.Beauty.DataEntity.EmployeeClassNumberDataSet.EmployeeClassNumberDataTable GetDateByEmployeeIDAndFromToDate(int employeeID, System.DateTime fromDate, System.DateTime toDate);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmployeeClassNumberService/MultiDelete", ReplyAction="http://tempuri.org/IEmployeeClassNumberService/MultiDeleteResponse")]
+        string MultiDelete(int[] rows);
+    }
+}

@@ -1,0 +1,860 @@
+namespace Welnelio.Beauty.UI.Sales
+{
+    partial class SalesPackageBillListForm
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gridControlEx1 = new Welnelio.Beauty.UI.ControlEx.GridControlEx();
+            this._SalesPackageBillBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colBillDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDiscount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colExpirationDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOriginalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDefaultSalesPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRechargeAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBonus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAllowDiscount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAllowPoint = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRemark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPointsPercent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPoints = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCreatedDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifiedDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBranchName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerCardNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerCardLevelName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colServiceDiscount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colProductDiscount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBalance = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMobile = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPhone = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSalesMethodName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLocationNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPackageNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPackageName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCreatedUserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifiedUserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaidAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUnPaidAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSalesPackageBillNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this._CreatedUserNameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._ToDateEdit = new DevExpress.XtraEditors.DateEdit();
+            this._FromDateEdit = new DevExpress.XtraEditors.DateEdit();
+            this._MobileTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._CardNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._CustomerNameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._CustomerNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._BillNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._SalesMethodGridLookUpEditEx = new Welnelio.Beauty.UI.ControlEx.SalesMethodGridLookUpEditEx();
+            this.salesMethodGridLookUpEditEx1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this._BranchGridLookUpEditEx = new Welnelio.Beauty.UI.ControlEx.BranchGridLookUpEditEx();
+            this.branchGridLookUpEditEx1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this._ListSplitContainer.Panel1.SuspendLayout();
+            this._ListSplitContainer.Panel2.SuspendLayout();
+            this._ListSplitContainer.SuspendLayout();
+            this._MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this._RightGroupPanel)).BeginInit();
+            this._RightGroupPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this._List_RibbonControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlEx1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._SalesPackageBillBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this._CreatedUserNameTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ToDateEdit.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ToDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._FromDateEdit.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._FromDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._MobileTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CardNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerNameTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._BillNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._SalesMethodGridLookUpEditEx.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.salesMethodGridLookUpEditEx1View)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._BranchGridLookUpEditEx.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.branchGridLookUpEditEx1View)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // _ListSplitContainer
+            // 
+            this._ListSplitContainer.Size = new System.Drawing.Size(913, 354);
+            this._ListSplitContainer.SplitterDistance = 651;
+            // 
+            // _MainPanel
+            // 
+            this._MainPanel.Controls.Add(this.gridControlEx1);
+            this._MainPanel.Size = new System.Drawing.Size(651, 354);
+            // 
+            // _RightGroupPanel
+            // 
+            this._RightGroupPanel.AppearanceCaption.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this._RightGroupPanel.AppearanceCaption.Options.UseFont = true;
+            this._RightGroupPanel.Controls.Add(this.layoutControl1);
+            this._RightGroupPanel.Size = new System.Drawing.Size(257, 354);
+            this._RightGroupPanel.Controls.SetChildIndex(this._SearchSimpleButton, 0);
+            this._RightGroupPanel.Controls.SetChildIndex(this.layoutControl1, 0);
+            // 
+            // _SearchSimpleButton
+            // 
+            this._SearchSimpleButton.Location = new System.Drawing.Point(78, 307);
+            // 
+            // _List_RibbonControl
+            // 
+            this._List_RibbonControl.Size = new System.Drawing.Size(913, 119);
+            // 
+            // gridControlEx1
+            // 
+            this.gridControlEx1.AllowDelete = false;
+            this.gridControlEx1.DataSource = this._SalesPackageBillBindingSource;
+            this.gridControlEx1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlEx1.Location = new System.Drawing.Point(0, 0);
+            this.gridControlEx1.MainView = this.gridView1;
+            this.gridControlEx1.MenuManager = this._List_RibbonControl;
+            this.gridControlEx1.Name = "gridControlEx1";
+            this.gridControlEx1.Size = new System.Drawing.Size(651, 354);
+            this.gridControlEx1.TabIndex = 0;
+            this.gridControlEx1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // _SalesPackageBillBindingSource
+            // 
+            this._SalesPackageBillBindingSource.DataMember = "SalesPackageBill";
+            this._SalesPackageBillBindingSource.DataSource = typeof(Welnelio.Beauty.DataEntity.SalesPackageBillDataSet);
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colBillDate,
+            this.colDiscount,
+            this.colAmount,
+            this.colExpirationDate,
+            this.colOriginalAmount,
+            this.colDefaultSalesPrice,
+            this.colRechargeAmount,
+            this.colBonus,
+            this.colAllowDiscount,
+            this.colAllowPoint,
+            this.colRemark,
+            this.colPointsPercent,
+            this.colPoints,
+            this.colCreatedDate,
+            this.colModifiedDate,
+            this.colBranchName,
+            this.colCustomerCardNumber,
+            this.colCustomerCardLevelName,
+            this.colServiceDiscount,
+            this.colProductDiscount,
+            this.colBalance,
+            this.colCustomerName,
+            this.colCustomerNumber,
+            this.colMobile,
+            this.colPhone,
+            this.colSalesMethodName,
+            this.colLocationNumber,
+            this.colPackageNumber,
+            this.colPackageName,
+            this.colCreatedUserName,
+            this.colModifiedUserName,
+            this.colPaidAmount,
+            this.colUnPaidAmount,
+            this.colSalesPackageBillNumber});
+            this.gridView1.GridControl = this.gridControlEx1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView1_RowStyle);
+            // 
+            // colBillDate
+            // 
+            this.colBillDate.Caption = "销售时间";
+            this.colBillDate.FieldName = "BillDate";
+            this.colBillDate.Name = "colBillDate";
+            this.colBillDate.Visible = true;
+            this.colBillDate.VisibleIndex = 3;
+            // 
+            // colDiscount
+            // 
+            this.colDiscount.Caption = "折扣";
+            this.colDiscount.FieldName = "Discount";
+            this.colDiscount.Name = "colDiscount";
+            // 
+            // colAmount
+            // 
+            this.colAmount.Caption = "实际售价";
+            this.colAmount.DisplayFormat.FormatString = "C2";
+            this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colAmount.FieldName = "Amount";
+            this.colAmount.Name = "colAmount";
+            this.colAmount.Visible = true;
+            this.colAmount.VisibleIndex = 9;
+            // 
+            // colExpirationDate
+            // 
+            this.colExpirationDate.Caption = "有效期至";
+            this.colExpirationDate.FieldName = "ExpirationDate";
+            this.colExpirationDate.Name = "colExpirationDate";
+            this.colExpirationDate.Visible = true;
+            this.colExpirationDate.VisibleIndex = 15;
+            // 
+            // colOriginalAmount
+            // 
+            this.colOriginalAmount.Caption = "套餐原价";
+            this.colOriginalAmount.DisplayFormat.FormatString = "C2";
+            this.colOriginalAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colOriginalAmount.FieldName = "OriginalAmount";
+            this.colOriginalAmount.Name = "colOriginalAmount";
+            // 
+            // colDefaultSalesPrice
+            // 
+            this.colDefaultSalesPrice.Caption = "销售价格";
+            this.colDefaultSalesPrice.DisplayFormat.FormatString = "C2";
+            this.colDefaultSalesPrice.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colDefaultSalesPrice.FieldName = "DefaultSalesPrice";
+            this.colDefaultSalesPrice.Name = "colDefaultSalesPrice";
+            // 
+            // colRechargeAmount
+            // 
+            this.colRechargeAmount.Caption = "充值金额";
+            this.colRechargeAmount.DisplayFormat.FormatString = "C2";
+            this.colRechargeAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colRechargeAmount.FieldName = "RechargeAmount";
+            this.colRechargeAmount.Name = "colRechargeAmount";
+            this.colRechargeAmount.Visible = true;
+            this.colRechargeAmount.VisibleIndex = 13;
+            // 
+            // colBonus
+            // 
+            this.colBonus.Caption = "赠送金额";
+            this.colBonus.DisplayFormat.FormatString = "C2";
+            this.colBonus.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colBonus.FieldName = "Bonus";
+            this.colBonus.Name = "colBonus";
+            this.colBonus.Visible = true;
+            this.colBonus.VisibleIndex = 14;
+            // 
+            // colAllowDiscount
+            // 
+            this.colAllowDiscount.Caption = "允许打折";
+            this.colAllowDiscount.FieldName = "AllowDiscount";
+            this.colAllowDiscount.Name = "colAllowDiscount";
+            // 
+            // colAllowPoint
+            // 
+            this.colAllowPoint.Caption = "允许积分";
+            this.colAllowPoint.FieldName = "AllowPoint";
+            this.colAllowPoint.Name = "colAllowPoint";
+            // 
+            // colRemark
+            // 
+            this.colRemark.Caption = "备注";
+            this.colRemark.FieldName = "Remark";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.Visible = true;
+            this.colRemark.VisibleIndex = 16;
+            // 
+            // colPointsPercent
+            // 
+            this.colPointsPercent.Caption = "积分比例";
+            this.colPointsPercent.DisplayFormat.FormatString = "p0";
+            this.colPointsPercent.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colPointsPercent.FieldName = "PointsPercent";
+            this.colPointsPercent.Name = "colPointsPercent";
+            // 
+            // colPoints
+            // 
+            this.colPoints.Caption = "积分";
+            this.colPoints.DisplayFormat.FormatString = "n2";
+            this.colPoints.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colPoints.FieldName = "Points";
+            this.colPoints.Name = "colPoints";
+            // 
+            // colCreatedDate
+            // 
+            this.colCreatedDate.Caption = "创建时间";
+            this.colCreatedDate.FieldName = "CreatedDate";
+            this.colCreatedDate.Name = "colCreatedDate";
+            // 
+            // colModifiedDate
+            // 
+            this.colModifiedDate.Caption = "修改时间";
+            this.colModifiedDate.FieldName = "ModifiedDate";
+            this.colModifiedDate.Name = "colModifiedDate";
+            // 
+            // colBranchName
+            // 
+            this.colBranchName.Caption = "门店名称";
+            this.colBranchName.FieldName = "BranchName";
+            this.colBranchName.Name = "colBranchName";
+            this.colBranchName.Visible = true;
+            this.colBranchName.VisibleIndex = 0;
+            // 
+            // colCustomerCardNumber
+            // 
+            this.colCustomerCardNumber.Caption = "会员卡号";
+            this.colCustomerCardNumber.FieldName = "CustomerCardNumber";
+            this.colCustomerCardNumber.Name = "colCustomerCardNumber";
+            this.colCustomerCardNumber.Visible = true;
+            this.colCustomerCardNumber.VisibleIndex = 8;
+            // 
+            // colCustomerCardLevelName
+            // 
+            this.colCustomerCardLevelName.Caption = "卡级别";
+            this.colCustomerCardLevelName.FieldName = "CustomerCardLevelName";
+            this.colCustomerCardLevelName.Name = "colCustomerCardLevelName";
+            // 
+            // colServiceDiscount
+            // 
+            this.colServiceDiscount.Caption = "服务折扣";
+            this.colServiceDiscount.DisplayFormat.FormatString = "p0";
+            this.colServiceDiscount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colServiceDiscount.FieldName = "ServiceDiscount";
+            this.colServiceDiscount.Name = "colServiceDiscount";
+            // 
+            // colProductDiscount
+            // 
+            this.colProductDiscount.Caption = "产品折扣";
+            this.colProductDiscount.DisplayFormat.FormatString = "p0";
+            this.colProductDiscount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colProductDiscount.FieldName = "ProductDiscount";
+            this.colProductDiscount.Name = "colProductDiscount";
+            // 
+            // colBalance
+            // 
+            this.colBalance.Caption = "卡余额";
+            this.colBalance.DisplayFormat.FormatString = "C2";
+            this.colBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colBalance.FieldName = "Balance";
+            this.colBalance.Name = "colBalance";
+            this.colBalance.OptionsColumn.ReadOnly = true;
+            // 
+            // colCustomerName
+            // 
+            this.colCustomerName.Caption = "会员名称";
+            this.colCustomerName.FieldName = "CustomerName";
+            this.colCustomerName.Name = "colCustomerName";
+            this.colCustomerName.Visible = true;
+            this.colCustomerName.VisibleIndex = 5;
+            // 
+            // colCustomerNumber
+            // 
+            this.colCustomerNumber.Caption = "会员编号";
+            this.colCustomerNumber.FieldName = "CustomerNumber";
+            this.colCustomerNumber.Name = "colCustomerNumber";
+            this.colCustomerNumber.Visible = true;
+            this.colCustomerNumber.VisibleIndex = 6;
+            // 
+            // colMobile
+            // 
+            this.colMobile.Caption = "手机号码";
+            this.colMobile.FieldName = "Mobile";
+            this.colMobile.Name = "colMobile";
+            this.colMobile.Visible = true;
+            this.colMobile.VisibleIndex = 7;
+            // 
+            // colPhone
+            // 
+            this.colPhone.Caption = "固定电话";
+            this.colPhone.FieldName = "Phone";
+            this.colPhone.Name = "colPhone";
+            // 
+            // colSalesMethodName
+            // 
+            this.colSalesMethodName.Caption = "销售方式";
+            this.colSalesMethodName.FieldName = "SalesMethodName";
+            this.colSalesMethodName.Name = "colSalesMethodName";
+            this.colSalesMethodName.Visible = true;
+            this.colSalesMethodName.VisibleIndex = 1;
+            // 
+            // colLocationNumber
+            // 
+            this.colLocationNumber.Caption = "存放柜号";
+            this.colLocationNumber.FieldName = "LocationNumber";
+            this.colLocationNumber.Name = "colLocationNumber";
+            this.colLocationNumber.Visible = true;
+            this.colLocationNumber.VisibleIndex = 12;
+            // 
+            // colPackageNumber
+            // 
+            this.colPackageNumber.Caption = "套餐编号";
+            this.colPackageNumber.FieldName = "PackageNumber";
+            this.colPackageNumber.Name = "colPackageNumber";
+            // 
+            // colPackageName
+            // 
+            this.colPackageName.Caption = "套餐名称";
+            this.colPackageName.FieldName = "PackageName";
+            this.colPackageName.Name = "colPackageName";
+            this.colPackageName.Visible = true;
+            this.colPackageName.VisibleIndex = 4;
+            // 
+            // colCreatedUserName
+            // 
+            this.colCreatedUserName.Caption = "创建人";
+            this.colCreatedUserName.FieldName = "CreatedUserName";
+            this.colCreatedUserName.Name = "colCreatedUserName";
+            // 
+            // colModifiedUserName
+            // 
+            this.colModifiedUserName.Caption = "修改人";
+            this.colModifiedUserName.FieldName = "ModifiedUserName";
+            this.colModifiedUserName.Name = "colModifiedUserName";
+            // 
+            // colPaidAmount
+            // 
+            this.colPaidAmount.Caption = "已付金额";
+            this.colPaidAmount.DisplayFormat.FormatString = "C2";
+            this.colPaidAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colPaidAmount.FieldName = "PaidAmount";
+            this.colPaidAmount.Name = "colPaidAmount";
+            this.colPaidAmount.OptionsColumn.ReadOnly = true;
+            this.colPaidAmount.Visible = true;
+            this.colPaidAmount.VisibleIndex = 10;
+            // 
+            // colUnPaidAmount
+            // 
+            this.colUnPaidAmount.Caption = "未付金额";
+            this.colUnPaidAmount.DisplayFormat.FormatString = "C2";
+            this.colUnPaidAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colUnPaidAmount.FieldName = "UnPaidAmount";
+            this.colUnPaidAmount.Name = "colUnPaidAmount";
+            this.colUnPaidAmount.OptionsColumn.ReadOnly = true;
+            this.colUnPaidAmount.Visible = true;
+            this.colUnPaidAmount.VisibleIndex = 11;
+            // 
+            // colSalesPackageBillNumber
+            // 
+            this.colSalesPackageBillNumber.Caption = "销售编号";
+            this.colSalesPackageBillNumber.FieldName = "SalesPackageBillNumber";
+            this.colSalesPackageBillNumber.Name = "colSalesPackageBillNumber";
+            this.colSalesPackageBillNumber.Visible = true;
+            this.colSalesPackageBillNumber.VisibleIndex = 2;
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this._CreatedUserNameTextEdit);
+            this.layoutControl1.Controls.Add(this._ToDateEdit);
+            this.layoutControl1.Controls.Add(this._FromDateEdit);
+            this.layoutControl1.Controls.Add(this._MobileTextEdit);
+            this.layoutControl1.Controls.Add(this._CardNumberTextEdit);
+            this.layoutControl1.Controls.Add(this._CustomerNameTextEdit);
+            this.layoutControl1.Controls.Add(this._CustomerNumberTextEdit);
+            this.layoutControl1.Controls.Add(this._BillNumberTextEdit);
+            this.layoutControl1.Controls.Add(this._SalesMethodGridLookUpEditEx);
+            this.layoutControl1.Controls.Add(this._BranchGridLookUpEditEx);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.layoutControl1.Location = new System.Drawing.Point(2, 23);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(253, 278);
+            this.layoutControl1.TabIndex = 1;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // _CreatedUserNameTextEdit
+            // 
+            this._CreatedUserNameTextEdit.Location = new System.Drawing.Point(76, 237);
+            this._CreatedUserNameTextEdit.MenuManager = this._List_RibbonControl;
+            this._CreatedUserNameTextEdit.Name = "_CreatedUserNameTextEdit";
+            this._CreatedUserNameTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._CreatedUserNameTextEdit.StyleController = this.layoutControl1;
+            this._CreatedUserNameTextEdit.TabIndex = 13;
+            // 
+            // _ToDateEdit
+            // 
+            this._ToDateEdit.EditValue = null;
+            this._ToDateEdit.Location = new System.Drawing.Point(76, 212);
+            this._ToDateEdit.MenuManager = this._List_RibbonControl;
+            this._ToDateEdit.Name = "_ToDateEdit";
+            this._ToDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this._ToDateEdit.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this._ToDateEdit.Size = new System.Drawing.Size(165, 21);
+            this._ToDateEdit.StyleController = this.layoutControl1;
+            this._ToDateEdit.TabIndex = 12;
+            // 
+            // _FromDateEdit
+            // 
+            this._FromDateEdit.EditValue = null;
+            this._FromDateEdit.Location = new System.Drawing.Point(76, 187);
+            this._FromDateEdit.MenuManager = this._List_RibbonControl;
+            this._FromDateEdit.Name = "_FromDateEdit";
+            this._FromDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this._FromDateEdit.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this._FromDateEdit.Size = new System.Drawing.Size(165, 21);
+            this._FromDateEdit.StyleController = this.layoutControl1;
+            this._FromDateEdit.TabIndex = 11;
+            // 
+            // _MobileTextEdit
+            // 
+            this._MobileTextEdit.Location = new System.Drawing.Point(76, 162);
+            this._MobileTextEdit.MenuManager = this._List_RibbonControl;
+            this._MobileTextEdit.Name = "_MobileTextEdit";
+            this._MobileTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._MobileTextEdit.StyleController = this.layoutControl1;
+            this._MobileTextEdit.TabIndex = 10;
+            // 
+            // _CardNumberTextEdit
+            // 
+            this._CardNumberTextEdit.Location = new System.Drawing.Point(76, 137);
+            this._CardNumberTextEdit.MenuManager = this._List_RibbonControl;
+            this._CardNumberTextEdit.Name = "_CardNumberTextEdit";
+            this._CardNumberTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._CardNumberTextEdit.StyleController = this.layoutControl1;
+            this._CardNumberTextEdit.TabIndex = 9;
+            // 
+            // _CustomerNameTextEdit
+            // 
+            this._CustomerNameTextEdit.Location = new System.Drawing.Point(76, 112);
+            this._CustomerNameTextEdit.MenuManager = this._List_RibbonControl;
+            this._CustomerNameTextEdit.Name = "_CustomerNameTextEdit";
+            this._CustomerNameTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._CustomerNameTextEdit.StyleController = this.layoutControl1;
+            this._CustomerNameTextEdit.TabIndex = 8;
+            // 
+            // _CustomerNumberTextEdit
+            // 
+            this._CustomerNumberTextEdit.Location = new System.Drawing.Point(76, 87);
+            this._CustomerNumberTextEdit.MenuManager = this._List_RibbonControl;
+            this._CustomerNumberTextEdit.Name = "_CustomerNumberTextEdit";
+            this._CustomerNumberTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._CustomerNumberTextEdit.StyleController = this.layoutControl1;
+            this._CustomerNumberTextEdit.TabIndex = 7;
+            // 
+            // _BillNumberTextEdit
+            // 
+            this._BillNumberTextEdit.Location = new System.Drawing.Point(76, 62);
+            this._BillNumberTextEdit.MenuManager = this._List_RibbonControl;
+            this._BillNumberTextEdit.Name = "_BillNumberTextEdit";
+            this._BillNumberTextEdit.Size = new System.Drawing.Size(165, 21);
+            this._BillNumberTextEdit.StyleController = this.layoutControl1;
+            this._BillNumberTextEdit.TabIndex = 6;
+            // 
+            // _SalesMethodGridLookUpEditEx
+            // 
+            this._SalesMethodGridLookUpEditEx.Location = new System.Drawing.Point(76, 37);
+            this._SalesMethodGridLookUpEditEx.MenuManager = this._List_RibbonControl;
+            this._SalesMethodGridLookUpEditEx.Name = "_SalesMethodGridLookUpEditEx";
+            this._SalesMethodGridLookUpEditEx.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this._SalesMethodGridLookUpEditEx.Properties.View = this.salesMethodGridLookUpEditEx1View;
+            this._SalesMethodGridLookUpEditEx.Size = new System.Drawing.Size(165, 21);
+            this._SalesMethodGridLookUpEditEx.StyleController = this.layoutControl1;
+            this._SalesMethodGridLookUpEditEx.TabIndex = 5;
+            // 
+            // salesMethodGridLookUpEditEx1View
+            // 
+            this.salesMethodGridLookUpEditEx1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.salesMethodGridLookUpEditEx1View.Name = "salesMethodGridLookUpEditEx1View";
+            this.salesMethodGridLookUpEditEx1View.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.salesMethodGridLookUpEditEx1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // _BranchGridLookUpEditEx
+            // 
+            this._BranchGridLookUpEditEx.Location = new System.Drawing.Point(76, 12);
+            this._BranchGridLookUpEditEx.MenuManager = this._List_RibbonControl;
+            this._BranchGridLookUpEditEx.Name = "_BranchGridLookUpEditEx";
+            this._BranchGridLookUpEditEx.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this._BranchGridLookUpEditEx.Properties.View = this.branchGridLookUpEditEx1View;
+            this._BranchGridLookUpEditEx.Size = new System.Drawing.Size(165, 21);
+            this._BranchGridLookUpEditEx.StyleController = this.layoutControl1;
+            this._BranchGridLookUpEditEx.TabIndex = 4;
+            // 
+            // branchGridLookUpEditEx1View
+            // 
+            this.branchGridLookUpEditEx1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.branchGridLookUpEditEx1View.Name = "branchGridLookUpEditEx1View";
+            this.branchGridLookUpEditEx1View.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.branchGridLookUpEditEx1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem4,
+            this.layoutControlItem5,
+            this.layoutControlItem6,
+            this.layoutControlItem7,
+            this.layoutControlItem8,
+            this.layoutControlItem9,
+            this.layoutControlItem10});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(253, 278);
+            this.layoutControlGroup1.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup1.Text = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this._BranchGridLookUpEditEx;
+            this.layoutControlItem1.CustomizationFormText = "门店名称：";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem1.Text = "门店名称：";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this._SalesMethodGridLookUpEditEx;
+            this.layoutControlItem2.CustomizationFormText = "销售方式：";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 25);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem2.Text = "销售方式：";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this._BillNumberTextEdit;
+            this.layoutControlItem3.CustomizationFormText = "销售编号：";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 50);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem3.Text = "销售编号：";
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this._CustomerNumberTextEdit;
+            this.layoutControlItem4.CustomizationFormText = "会员编号：";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 75);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem4.Text = "会员编号：";
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem5
+            // 
+            this.layoutControlItem5.Control = this._CustomerNameTextEdit;
+            this.layoutControlItem5.CustomizationFormText = "会员名称：";
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 100);
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem5.Text = "会员名称：";
+            this.layoutControlItem5.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.Control = this._CardNumberTextEdit;
+            this.layoutControlItem6.CustomizationFormText = "会员卡号：";
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 125);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem6.Text = "会员卡号：";
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this._MobileTextEdit;
+            this.layoutControlItem7.CustomizationFormText = "手机号码：";
+            this.layoutControlItem7.Location = new System.Drawing.Point(0, 150);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem7.Text = "手机号码：";
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem8
+            // 
+            this.layoutControlItem8.Control = this._FromDateEdit;
+            this.layoutControlItem8.CustomizationFormText = "销售时间：";
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 175);
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem8.Text = "销售时间：";
+            this.layoutControlItem8.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem9
+            // 
+            this.layoutControlItem9.Control = this._ToDateEdit;
+            this.layoutControlItem9.CustomizationFormText = " ";
+            this.layoutControlItem9.Location = new System.Drawing.Point(0, 200);
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Size = new System.Drawing.Size(233, 25);
+            this.layoutControlItem9.Text = " ";
+            this.layoutControlItem9.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // layoutControlItem10
+            // 
+            this.layoutControlItem10.Control = this._CreatedUserNameTextEdit;
+            this.layoutControlItem10.CustomizationFormText = "创建人：";
+            this.layoutControlItem10.Location = new System.Drawing.Point(0, 225);
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Size = new System.Drawing.Size(233, 33);
+            this.layoutControlItem10.Text = "创建人：";
+            this.layoutControlItem10.TextSize = new System.Drawing.Size(60, 14);
+            // 
+            // SalesPackageBillListForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(913, 473);
+            this.Name = "SalesPackageBillListForm";
+            this.Text = "销售套餐列表";
+            this.Load += new System.EventHandler(this.SalesPackageBillListForm_Load);
+            this._ListSplitContainer.Panel1.ResumeLayout(false);
+            this._ListSplitContainer.Panel2.ResumeLayout(false);
+            this._ListSplitContainer.ResumeLayout(false);
+            this._MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this._RightGroupPanel)).EndInit();
+            this._RightGroupPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this._List_RibbonControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlEx1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._SalesPackageBillBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this._CreatedUserNameTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ToDateEdit.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ToDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._FromDateEdit.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._FromDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._MobileTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CardNumberTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerNameTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerNumberTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._BillNumberTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._SalesMethodGridLookUpEditEx.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.salesMethodGridLookUpEditEx1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._BranchGridLookUpEditEx.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.branchGridLookUpEditEx1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private Welnelio.Beauty.UI.ControlEx.GridControlEx gridControlEx1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.BindingSource _SalesPackageBillBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colExpirationDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colOriginalAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colDefaultSalesPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colRechargeAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colBonus;
+        private DevExpress.XtraGrid.Columns.GridColumn colAllowDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn colAllowPoint;
+        private DevExpress.XtraGrid.Columns.GridColumn colRemark;
+        private DevExpress.XtraGrid.Columns.GridColumn colPointsPercent;
+        private DevExpress.XtraGrid.Columns.GridColumn colPoints;
+        private DevExpress.XtraGrid.Columns.GridColumn colCreatedDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifiedDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colBranchName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerCardNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerCardLevelName;
+        private DevExpress.XtraGrid.Columns.GridColumn colServiceDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn colProductDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn colBalance;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colMobile;
+        private DevExpress.XtraGrid.Columns.GridColumn colPhone;
+        private DevExpress.XtraGrid.Columns.GridColumn colSalesMethodName;
+        private DevExpress.XtraGrid.Columns.GridColumn colLocationNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colPackageNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colPackageName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCreatedUserName;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifiedUserName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaidAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnPaidAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colSalesPackageBillNumber;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private Welnelio.Beauty.UI.ControlEx.BranchGridLookUpEditEx _BranchGridLookUpEditEx;
+        private DevExpress.XtraGrid.Views.Grid.GridView branchGridLookUpEditEx1View;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private Welnelio.Beauty.UI.ControlEx.SalesMethodGridLookUpEditEx _SalesMethodGridLookUpEditEx;
+        private DevExpress.XtraGrid.Views.Grid.GridView salesMethodGridLookUpEditEx1View;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraEditors.DateEdit _ToDateEdit;
+        private DevExpress.XtraEditors.DateEdit _FromDateEdit;
+        private DevExpress.XtraEditors.TextEdit _CustomerNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit _CustomerNumberTextEdit;
+        private DevExpress.XtraEditors.TextEdit _BillNumberTextEdit;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraEditors.TextEdit _CreatedUserNameTextEdit;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        public DevExpress.XtraEditors.TextEdit _MobileTextEdit;
+        public DevExpress.XtraEditors.TextEdit _CardNumberTextEdit;
+    }
+}
