@@ -290,32 +290,32 @@ namespace Welnelio.Beauty.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.df != null)) {
-                    this.df(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
+                if ((this.PackageServiceItemRowChanged != null)) {
+                    this.PackageServiceItemRowChanged(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.de != null)) {
-                    this.de(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
+                if ((this.PackageServiceItemRowChanging != null)) {
+                    this.PackageServiceItemRowChanging(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dh != null)) {
-                    this.dh(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
+                if ((this.PackageServiceItemRowDeleted != null)) {
+                    this.PackageServiceItemRowDeleted(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dg != null)) {
-                    this.dg(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
+                if ((this.PackageServiceItemRowDeleting != null)) {
+                    this.PackageServiceItemRowDeleting(this, new PackageServiceItemRowChangeEvent(((PackageServiceItemRow)(e.Row)), e.Action));
                 }
             }
             

@@ -113,32 +113,32 @@ namespace Welnelio.Beauty.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dn != null)) {
-                    this.dn(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
+                if ((this.delegateMethodServiceWithProductRowChanged != null)) {
+                    this.delegateMethodServiceWithProductRowChanged(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dm != null)) {
-                    this.dm(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
+                if ((this.delegateMethodServiceWithProductRowChanging != null)) {
+                    this.delegateMethodServiceWithProductRowChanging(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dq != null)) {
-                    this.dq(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
+                if ((this.delegateMethodServiceWithProductRowDeleted != null)) {
+                    this.delegateMethodServiceWithProductRowDeleted(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dp != null)) {
-                    this.dp(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
+                if ((this.delegateMethodServiceWithProductRowDeleting != null)) {
+                    this.delegateMethodServiceWithProductRowDeleting(this, new ServiceWithProductRowChangeEvent(((ServiceWithProductRow)(e.Row)), e.Action));
                 }
             }
             

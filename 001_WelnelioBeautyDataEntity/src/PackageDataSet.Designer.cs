@@ -96,32 +96,32 @@ namespace Welnelio.Beauty.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.db != null)) {
-                    this.db(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
+                if ((this.PackageProductItemRowChanged != null)) {
+                    this.PackageProductItemRowChanged(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.da != null)) {
-                    this.da(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
+                if ((this.PackageProductItemRowChanging != null)) {
+                    this.PackageProductItemRowChanging(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dd != null)) {
-                    this.dd(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
+                if ((this.PackageProductItemRowDeleted != null)) {
+                    this.PackageProductItemRowDeleted(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
+                if ((this.PackageProductItemRowDeleting != null)) {
+                    this.PackageProductItemRowDeleting(this, new PackageProductItemRowChangeEvent(((PackageProductItemRow)(e.Row)), e.Action));
                 }
             }
 
