@@ -1,5 +1,4 @@
 namespace Welnelio.Beauty.UI.Customers.CustomerCardOperationWS {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Customers.CustomerCardOperationWS.ICustomerCardOperationService")]
     public interface ICustomerCardOperationService {

@@ -1,5 +1,4 @@
 namespace Welnelio.Beauty.UI.Customers.CustomerReviewWS {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Customers.CustomerReviewWS.ICustomerReviewService")]
     public interface ICustomerReviewService {

@@ -1,5 +1,4 @@
 namespace Welnelio.Beauty.UI.Customers.PictureWS {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Customers.PictureWS.IPictureService")]
     public interface IPictureService {

@@ -3,18 +3,6 @@ namespace Welnelio.Beauty.UI.Info.CustomerSourceWS {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Welnelio.Beauty.Service", ConfigurationName="CustomerSourceWS.ICustomerSourceService")]
-    public interface ICustomerSourceService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/ICustomerSourceService/GetData", ReplyAction="http://Welnelio.Beauty.Service/ICustomerSourceService/GetDataResponse")]
-        Welnelio.Beauty.DataEntity.CustomerSourceDataSet.CustomerSourceDataTable GetData();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/ICustomerSourceService/Update", ReplyAction="http://Welnelio.Beauty.Service/ICustomerSourceService/UpdateResponse")]
-        Welnelio.Beauty.DataEntity.CustomerSourceDataSet.CustomerSourceDataTable Update(out string errMessage, Welnelio.Beauty.DataEntity.CustomerSourceDataSet.CustomerSourceDataTable DT);
-    }
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public class CustomerSourceServiceClient : System.ServiceModel.ClientBase<ICustomerSourceService>, ICustomerSourceService {

@@ -5,30 +5,6 @@ namespace Welnelio.Beauty.UI.Info.PackageWS {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Welnelio.Beauty.Service", ConfigurationName="PackageWS.IPackageService")]
-    public interface IPackageService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/GetDataByPackageID", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/GetDataByPackageIDResponse")]
-        Welnelio.Beauty.DataEntity.PackageDataSet GetDataByPackageID(int packageID);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/GetDataByNotStop", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/GetDataByNotStopResponse")]
-        Welnelio.Beauty.DataEntity.PackageDataSet.PackageGridDataTable GetDataByNotStop();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/ExistPackageNumber", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/ExistPackageNumberResponse")]
-        bool ExistPackageNumber(string packageNumbe);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/Update", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/UpdateResponse")]
-        Welnelio.Beauty.DataEntity.PackageDataSet Update(out string errMessage, Welnelio.Beauty.DataEntity.PackageDataSet DS);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/Search", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/SearchResponse")]
-        System.Data.DataTable Search(object[][] criterion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://Welnelio.Beauty.Service/IPackageService/Delete", ReplyAction="http://Welnelio.Beauty.Service/IPackageService/DeleteResponse")]
-        string Delete(int PackageID);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class PackageServiceClient : System.ServiceModel.ClientBase<IPackageService>, IPackageService {
         
