@@ -561,6 +561,8 @@ namespace Welnelio.Beauty.DataEntity {
 
             private global::System.Data.DataColumn columnBranchPhone;
 
+            private global::System.Data.DataColumn columnIsCustomerRecharge;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SalesPackageBillDataTable() {
                 this.TableName = "SalesPackageBill";
@@ -617,6 +619,72 @@ namespace Welnelio.Beauty.DataEntity {
                 get {
                     return this.columnBranchID;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCustomerRechargeColumn {
+                get {
+                    return this.columnIsCustomerRecharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SalesPackageBillRow AddSalesPackageBillRow(string SalesPackageBillNumber, System.DateTime BillDate, int BranchID, int CustomerCardID, int CustomerID, decimal Discount, decimal Amount, string SalesMethodCode, int LocationID, System.DateTime ExpirationDate, int PackageID, decimal OriginalAmount, decimal DefaultSalesPrice, decimal RechargeAmount, decimal Bonus, bool AllowDiscount, bool AllowPoint, string Remark, decimal PointsPercent, decimal Points, System.DateTime CreatedDate, int CreatedUserID, System.DateTime ModifiedDate, int ModifiedUserID, string BranchNumber, string BranchName, string CustomerCardNumber, string CustomerCardLevelName, decimal ServiceDiscount, decimal ProductDiscount, decimal Balance, string CustomerName, string CustomerNumber, string Mobile, string Phone, string SalesMethodName, string LocationNumber, string PackageNumber, string PackageName, string CreatedUserNumber, string CreatedUserName, string ModifiedUserNumber, string ModifiedUserName, decimal PaidAmount, decimal UnPaidAmount, int PackageTypeID, string PackageTypeName, string BranchPhone, bool IsCustomerRecharge) {
+                SalesPackageBillRow rowSalesPackageBillRow = ((SalesPackageBillRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        SalesPackageBillNumber,
+                        BillDate,
+                        BranchID,
+                        CustomerCardID,
+                        CustomerID,
+                        Discount,
+                        Amount,
+                        SalesMethodCode,
+                        LocationID,
+                        ExpirationDate,
+                        PackageID,
+                        OriginalAmount,
+                        DefaultSalesPrice,
+                        RechargeAmount,
+                        Bonus,
+                        AllowDiscount,
+                        AllowPoint,
+                        Remark,
+                        PointsPercent,
+                        Points,
+                        CreatedDate,
+                        CreatedUserID,
+                        ModifiedDate,
+                        ModifiedUserID,
+                        BranchNumber,
+                        BranchName,
+                        CustomerCardNumber,
+                        CustomerCardLevelName,
+                        ServiceDiscount,
+                        ProductDiscount,
+                        Balance,
+                        CustomerName,
+                        CustomerNumber,
+                        Mobile,
+                        Phone,
+                        SalesMethodName,
+                        LocationNumber,
+                        PackageNumber,
+                        PackageName,
+                        CreatedUserNumber,
+                        CreatedUserName,
+                        ModifiedUserNumber,
+                        ModifiedUserName,
+                        PaidAmount,
+                        UnPaidAmount,
+                        PackageTypeID,
+                        PackageTypeName,
+                        BranchPhone,
+                        IsCustomerRecharge};
+                rowSalesPackageBillRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSalesPackageBillRow);
+                return rowSalesPackageBillRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3830,6 +3898,21 @@ namespace Welnelio.Beauty.DataEntity {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustomerRecharge {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSalesPackageBill.IsCustomerRechargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsCustomerRecharge\' in table \'SalesPackageBill\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSalesPackageBill.IsCustomerRechargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSalesPackageBillNumberNull() {
                 return this.IsNull(this.tableSalesPackageBill.SalesPackageBillNumberColumn);
             }
@@ -4307,6 +4390,16 @@ namespace Welnelio.Beauty.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBranchPhoneNull() {
                 this[this.tableSalesPackageBill.BranchPhoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsCustomerRechargeNull() {
+                return this.IsNull(this.tableSalesPackageBill.IsCustomerRechargeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsCustomerRechargeNull() {
+                this[this.tableSalesPackageBill.IsCustomerRechargeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

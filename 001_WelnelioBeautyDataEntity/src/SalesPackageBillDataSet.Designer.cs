@@ -496,6 +496,7 @@ namespace Welnelio.Beauty.DataEntity {
                 this.columnPackageTypeID = base.Columns["PackageTypeID"];
                 this.columnPackageTypeName = base.Columns["PackageTypeName"];
                 this.columnBranchPhone = base.Columns["BranchPhone"];
+                this.columnIsCustomerRecharge = base.Columns["IsCustomerRecharge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -598,6 +599,8 @@ namespace Welnelio.Beauty.DataEntity {
                 base.Columns.Add(this.columnPackageTypeName);
                 this.columnBranchPhone = new global::System.Data.DataColumn("BranchPhone", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBranchPhone);
+                this.columnIsCustomerRecharge = new global::System.Data.DataColumn("IsCustomerRecharge", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCustomerRecharge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSalesPackageBillID}, true));
                 this.columnSalesPackageBillID.AutoIncrement = true;
