@@ -1,0 +1,671 @@
+// Stand-in for DevExpress XtraGrid (not available here): GridControl shows the rows of its DataSource through
+// the visible columns of its GridView in an inner DataGridView that shares the BindingSource's currency.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraEditors
+{
+    public enum NavigatorButtonType { Append, Remove, Edit, EndEdit, CancelEdit }
+
+    public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
+
+    public class NavigatorButtonClickEventArgs : EventArgs
+    {
+        internal NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
+        public NavigatorButton Button { get; private set; }
+        public bool Handled { get; set; }
+    }
+
+    public class NavigatorButton
+    {
+        internal readonly Button Ui;
+
+        internal NavigatorButton(NavigatorButtonType type, string text)
+        {
+            ButtonType = type;
+            Ui = new Button { Text = text, Dock = DockStyle.Left, Width = 44, FlatStyle = FlatStyle.Flat, TabStop = false };
+        }
+
+        public NavigatorButtonType ButtonType { get; private set; }
+        public bool Visible { get { return Ui.Visible; } set { Ui.Visible = value; } }
+        public bool Enabled { get { return Ui.Enabled; } set { Ui.Enabled = value; } }
+    }
+
+    public class NavigatorButtons
+    {
+        public NavigatorButton Append { get; } = new NavigatorButton(NavigatorButtonType.Append, "新增");
+        public NavigatorButton Remove { get; } = new NavigatorButton(NavigatorButtonType.Remove, "删除");
+        public NavigatorButton Edit { get; } = new NavigatorButton(NavigatorButtonType.Edit, "编辑");
+        public NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit, "确定");
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit, "取消");
+        internal NavigatorButton[] All { get { return new[] { Append, Remove, Edit, EndEdit, CancelEdit }; } }
+    }
+
+    // Record buttons under a grid; ButtonClick may cancel the default action with Handled.
+    public class ControlNavigator : Control
+    {
+        internal Action<NavigatorButtonType> Perform;
+
+        public ControlNavigator()
+        {
+            Dock = DockStyle.Bottom;
+            Height = 24;
+            foreach (var b in Buttons.All.Reverse())
+            {
+                var nb = b;
+                b.Ui.Click += (s, e) =>
+                {
+                    var args = new NavigatorButtonClickEventArgs(nb);
+                    ButtonClick?.Invoke(this, args);
+                    if (!args.Handled) Perform?.Invoke(nb.ButtonType);
+                };
+                Controls.Add(b.Ui);
+            }
+        }
+
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public event NavigatorButtonClickEventHandler ButtonClick;
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class GridColumnSummaryItem
+    {
+        public string DisplayFormat { get; set; }
+        public SummaryItemType SummaryType { get; set; }
+    }
+
+    public class GridLevelNode
+    {
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+    }
+
+    public class GridLevelNodeCollection : List<GridLevelNode>
+    {
+        public new void AddRange(IEnumerable<GridLevelNode> nodes) { base.AddRange(nodes); }
+    }
+
+    public class GridLevelTree
+    {
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class ViewRepositoryCollection : List<BaseView>
+    {
+        public new void AddRange(IEnumerable<BaseView> views) { base.AddRange(views); }
+    }
+
+    public class GridControl : Control, ISupportInitialize
+    {
+        readonly DataGridView main = GridView.NewGrid();
+        readonly Label caption = new Label { Dock = DockStyle.Top, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleCenter, BackColor = SystemColors.ControlLight };
+        readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 20, Visible = false, BackColor = SystemColors.ControlLight };
+        readonly List<Control> details = new List<Control>();
+        object dataSource;
+        BaseView mainView;
+        bool initializing;
+
+        public GridControl()
+        {
+            Controls.Add(main);
+            Controls.Add(caption);
+            Controls.Add(footer);
+            EmbeddedNavigator.Visible = false;
+            EmbeddedNavigator.Perform = Perform;
+            Controls.Add(EmbeddedNavigator);
+            footer.Paint += PaintFooter;
+            main.Paint += (s, e) => { if (footer.Visible) footer.Invalidate(); };
+            Size = new Size(400, 200);
+        }
+
+        public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                mainView = value;
+                var v = value as GridView;
+                if (v != null) v.GridControl = this;
+                Bind();
+            }
+        }
+
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public bool UseEmbeddedNavigator { get { return useNavigator; } set { useNavigator = value; EmbeddedNavigator.Visible = value; } }
+        bool useNavigator;
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public object MenuManager { get; set; }
+
+        void Bind()
+        {
+            var view = mainView as GridView;
+            if (initializing || view == null) return;
+            foreach (var c in details) c.Dispose();
+            details.Clear();
+            object source = dataSource;
+            var nodes = LevelTree.Nodes.Where(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName)).ToList();
+            if (nodes.Count > 0 && source != null && !(source is BindingSource)) source = new BindingSource(source, null);
+            view.Attach(main, source);
+            foreach (var node in nodes)
+            {
+                if (source == null) break;
+                var g = GridView.NewGrid();
+                g.Dock = DockStyle.Bottom;
+                g.Height = Math.Max(80, Height / 3);
+                var split = new Splitter { Dock = DockStyle.Bottom };
+                details.Add(split);
+                details.Add(g);
+                Controls.Add(split);
+                Controls.Add(g);
+                ((GridView)node.LevelTemplate).Attach(g, new BindingSource(source, node.RelationName));
+            }
+            EmbeddedNavigator.SendToBack();
+            main.BringToFront();
+            UpdateChrome();
+        }
+
+        internal void UpdateChrome()
+        {
+            var view = mainView as GridView;
+            if (view == null) return;
+            caption.Text = view.ViewCaption;
+            caption.Visible = view.OptionsView.ShowViewCaption;
+            footer.Visible = view.OptionsView.ShowFooter;
+            footer.Invalidate();
+        }
+
+        void Perform(NavigatorButtonType type)
+        {
+            if (main.DataSource == null || main.BindingContext == null) return;
+            var cm = (CurrencyManager)main.BindingContext[main.DataSource];
+            switch (type)
+            {
+                case NavigatorButtonType.Append: main.EndEdit(); cm.AddNew(); break;
+                case NavigatorButtonType.Remove: if (cm.Position >= 0 && cm.Count > 0) { main.CancelEdit(); cm.RemoveAt(cm.Position); } break;
+                case NavigatorButtonType.Edit: main.BeginEdit(true); break;
+                case NavigatorButtonType.EndEdit: main.EndEdit(); cm.EndCurrentEdit(); break;
+                case NavigatorButtonType.CancelEdit: main.CancelEdit(); cm.CancelCurrentEdit(); break;
+            }
+        }
+
+        void PaintFooter(object sender, PaintEventArgs e)
+        {
+            var view = mainView as GridView;
+            if (view == null) return;
+            foreach (DataGridViewColumn col in main.Columns)
+            {
+                var c = col.Tag as GridColumn;
+                if (c == null || c.SummaryItem.SummaryType != SummaryItemType.Sum) continue;
+                decimal sum = 0, d;
+                var list = view.List;
+                for (int i = 0; list != null && i < list.Count; i++)
+                {
+                    var v = RepositoryItemGridLookUpEdit.Field(list[i], c.FieldName);
+                    if (!BaseEdit.IsNull(v) && decimal.TryParse(Convert.ToString(v, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out d)) sum += d;
+                }
+                var r = main.GetColumnDisplayRectangle(col.Index, false);
+                if (r.Width == 0) continue;
+                var text = string.Format(c.SummaryItem.DisplayFormat ?? "{0}", sum);
+                TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.X, 0, r.Width - 2, footer.Height), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        void ISupportInitialize.BeginInit() { initializing = true; }
+        void ISupportInitialize.EndInit() { initializing = false; Bind(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum AutoFilterCondition { Default, Contains }
+
+    public class OptionsColumn
+    {
+        bool allowEdit = true, readOnly;
+        internal Action Changed;
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
+    }
+
+    public class OptionsColumnFilter
+    {
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+    }
+
+    public class GridColumn : Component
+    {
+        string caption, fieldName;
+        int visibleIndex = -1, width;
+        RepositoryItem columnEdit;
+        internal GridView View;
+
+        public GridColumn() { OptionsColumn.Changed = () => View?.ApplyEditable(this); }
+
+        public string Name { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+
+        public string Caption { get { return caption; } set { caption = value; View?.Refresh(); } }
+        public string FieldName { get { return fieldName; } set { fieldName = value; View?.Refresh(); } }
+        public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; View?.Refresh(); } }
+        public int Width { get { return width; } set { width = value; View?.Refresh(); } }
+
+        public bool Visible
+        {
+            get { return visibleIndex >= 0; }
+            set
+            {
+                if (value == Visible) return;
+                visibleIndex = value ? (View == null ? 0 : View.Columns.Count(c => c.Visible)) : -1;
+                View?.Refresh();
+            }
+        }
+
+        public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = Math.Max(-1, value); View?.Refresh(); } }
+
+        internal string FormatString
+        {
+            get
+            {
+                var te = columnEdit as RepositoryItemTextEdit;
+                return te != null && te.DisplayFormat.IsSet ? te.DisplayFormat.FormatString : DisplayFormat.FormatString;
+            }
+        }
+
+        internal string Text(object value)
+        {
+            var te = columnEdit as RepositoryItemTextEdit;
+            if (columnEdit is RepositoryItemGridLookUpEdit || (te != null && te.DisplayFormat.IsSet)) return columnEdit.DisplayText(value);
+            return DisplayFormat.Format(value);
+        }
+
+        internal GridColumn Clone()
+        {
+            var c = new GridColumn { Name = Name, caption = caption, fieldName = fieldName, visibleIndex = visibleIndex, width = width, columnEdit = columnEdit };
+            c.DisplayFormat.CopyFrom(DisplayFormat);
+            return c;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && View != null) View.Columns.Remove(this);
+            base.Dispose(disposing);
+        }
+    }
+
+    public class GridColumnCollection : Collection<GridColumn>
+    {
+        readonly GridView view;
+
+        internal GridColumnCollection(GridView view) { this.view = view; }
+
+        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
+
+        public void AddRange(IEnumerable<GridColumn> columns)
+        {
+            foreach (var c in columns) Items.Add(Own(c));
+            view.Refresh();
+        }
+
+        GridColumn Own(GridColumn c) { c.View = view; return c; }
+
+        protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, Own(item)); view.Refresh(); }
+        protected override void SetItem(int index, GridColumn item) { base.SetItem(index, Own(item)); view.Refresh(); }
+        protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.Refresh(); }
+
+        protected override void ClearItems()
+        {
+            foreach (var c in this) c.View = null;
+            base.ClearItems();
+            view.Refresh();
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways }
+
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        internal bool Initializing;
+        void ISupportInitialize.BeginInit() { Initializing = true; }
+        void ISupportInitialize.EndInit() { Initializing = false; Refresh(); }
+        internal abstract void Refresh();
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        internal CellValueChangedEventArgs(GridColumn column) { Column = column; }
+        public GridColumn Column { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        internal GridHitInfo(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { Default, RowFocus, RowFullFocus }
+
+    public enum NewItemRowPosition { None, Bottom }
+
+    public class GridOptionsBehavior
+    {
+        bool editable = true;
+        internal Action Changed;
+        public bool Editable { get { return editable; } set { editable = value; Changed?.Invoke(); } }
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool ShowDetailTabs { get; set; }
+        public bool SmartDetailExpand { get; set; }
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; }
+        public bool MultiSelect { get; set; }
+    }
+
+    public class GridOptionsView
+    {
+        public bool ColumnAutoWidth { get; set; } = true;
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public bool ShowDetailButtons { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowViewCaption { get; set; }
+    }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        internal RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public int RowHandle { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+    }
+
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class RowCellStyleEventArgs : EventArgs
+    {
+    }
+
+    public class GridView : BaseView
+    {
+        const int NewItemRowHandle = -2147483647, InvalidRowHandle = -2147483648;
+        DataGridView grid;
+        object source;
+        string viewCaption;
+
+        public GridView()
+        {
+            Columns = new GridColumnCollection(this);
+            OptionsBehavior.Changed = Refresh;
+        }
+
+        public string Name { get; set; }
+        public GridControl GridControl { get; set; }
+        public GridColumnCollection Columns { get; private set; }
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; }
+        public int ViewCaptionHeight { get; set; }
+        public string ViewCaption { get { return viewCaption; } set { viewCaption = value; GridControl?.UpdateChrome(); } }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event MouseEventHandler MouseDown;
+        public event CancelEventHandler ShowingEditor;
+
+        internal static DataGridView NewGrid()
+        {
+            return new DataGridView
+            {
+                Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToDeleteRows = false, AllowUserToAddRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.None
+            };
+        }
+
+        internal IList List { get { return source == null ? null : ListBindingHelper.GetList(source) as IList; } }
+
+        // Binds a DataGridView to the source through this view's columns and hooks the view's events to it.
+        internal void Attach(DataGridView g, object dataSource)
+        {
+            source = dataSource;
+            if (grid != g)
+            {
+                grid = g;
+                g.CellFormatting += OnCellFormatting;
+                g.CellParsing += OnCellParsing;
+                g.CellPainting += OnCellPainting;
+                g.CellMouseClick += OnCellMouseClick;
+                g.DataError += (s, e) => e.ThrowException = false;
+                g.MouseDown += (s, e) => MouseDown?.Invoke(this, e);
+                g.CellBeginEdit += (s, e) =>
+                {
+                    var a = new CancelEventArgs();
+                    ShowingEditor?.Invoke(this, a);
+                    e.Cancel = a.Cancel;
+                };
+                g.CellValueChanged += (s, e) =>
+                {
+                    var c = ColumnAt(e.ColumnIndex);
+                    if (c != null && e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(c));
+                };
+            }
+            Refresh();
+        }
+
+        internal override void Refresh()
+        {
+            if (grid == null || Initializing) return;
+            var props = source == null ? null : ListBindingHelper.GetListItemProperties(source);
+            if (Columns.Count == 0 && props != null && props.Count > 0)
+            {
+                PopulateColumns();
+                if (Columns.Count > 0) return;
+            }
+            grid.Columns.Clear();
+            foreach (var c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
+            {
+                var p = props == null || string.IsNullOrEmpty(c.FieldName) ? null : props.Find(c.FieldName, true);
+                bool check = p != null && p.PropertyType == typeof(bool) && !(c.ColumnEdit is RepositoryItemGridLookUpEdit);
+                DataGridViewColumn col = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                col.DataPropertyName = c.FieldName;
+                col.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+                col.Tag = c;
+                col.DefaultCellStyle.Format = c.FormatString;
+                if (c.Width > 0) { col.Width = c.Width; col.FillWeight = c.Width; }
+                grid.Columns.Add(col);
+                ApplyEditable(c);
+            }
+            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            grid.AllowUserToAddRows = OptionsBehavior.Editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            grid.MultiSelect = OptionsSelection.MultiSelect;
+            if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
+            if (grid.DataSource != source) grid.DataSource = source;
+            if (GridControl != null && GridControl.MainView == this) GridControl.UpdateChrome();
+        }
+
+        GridColumn ColumnAt(int index)
+        {
+            return grid != null && index >= 0 && index < grid.Columns.Count ? grid.Columns[index].Tag as GridColumn : null;
+        }
+
+        DataGridViewColumn GridColumnOf(GridColumn c)
+        {
+            return grid == null ? null : grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
+        }
+
+        bool CanEdit(GridColumn c)
+        {
+            return OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && (c.ColumnEdit == null || !c.ColumnEdit.ReadOnly);
+        }
+
+        internal void ApplyEditable(GridColumn c)
+        {
+            var col = GridColumnOf(c);
+            if (col != null) col.ReadOnly = !CanEdit(c) || c.ColumnEdit is RepositoryItemGridLookUpEdit;
+        }
+
+        int Handle(int rowIndex)
+        {
+            return rowIndex < 0 ? InvalidRowHandle : grid.Rows[rowIndex].IsNewRow ? NewItemRowHandle : rowIndex;
+        }
+
+        void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            var c = ColumnAt(e.ColumnIndex);
+            if (c != null && c.ColumnEdit is RepositoryItemGridLookUpEdit)
+            {
+                e.Value = c.ColumnEdit.DisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
+            if (RowStyle != null)
+            {
+                var a = new AppearanceObject();
+                RowStyle(this, new RowStyleEventArgs(Handle(e.RowIndex), a));
+                if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
+            }
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs());
+        }
+
+        void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            var text = e.Value as string;
+            var type = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+            if (text == null || type == typeof(string) || !(type.IsPrimitive || type == typeof(decimal))) return;
+            decimal d;
+            if (string.IsNullOrWhiteSpace(text)) e.Value = DBNull.Value;
+            else if (RepositoryItemTextEdit.TryParseNumber(text, out d)) e.Value = Convert.ChangeType(d, type, CultureInfo.CurrentCulture);
+            else return;
+            e.ParsingApplied = true;
+        }
+
+        // Lookup and button-edit columns draw a small button at the right of their cells.
+        void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var c = e.RowIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
+            var be = c == null ? null : c.ColumnEdit as RepositoryItemButtonEdit;
+            if (be == null || (be is RepositoryItemGridLookUpEdit && !CanEdit(c))) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            var r = new Rectangle(e.CellBounds.Right - 18, e.CellBounds.Top + 2, 16, e.CellBounds.Height - 5);
+            ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
+            var glyph = be is RepositoryItemGridLookUpEdit ? "\u25BE" : (be.Buttons.FirstOrDefault() ?? new XtraEditors.Controls.EditorButton()).Glyph;
+            TextRenderer.DrawText(e.Graphics, glyph, grid.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            e.Handled = true;
+        }
+
+        void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var c = e.RowIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
+            if (c == null || e.Button != MouseButtons.Left) return;
+            var lookup = c.ColumnEdit as RepositoryItemGridLookUpEdit;
+            var rect = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            int row = e.RowIndex, column = e.ColumnIndex;
+            if (lookup != null && CanEdit(c))
+                Popup.ShowLookup(grid, lookup, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
+            else if (c.ColumnEdit is RepositoryItemButtonEdit && lookup == null && e.X >= rect.Width - 18)
+            {
+                var be = (RepositoryItemButtonEdit)c.ColumnEdit;
+                be.RaiseButtonClick(be, be.Buttons.FirstOrDefault());
+            }
+        }
+
+        void SetCell(int row, int column, object value)
+        {
+            if (row >= grid.Rows.Count) return;
+            grid.CurrentCell = grid[column, row];
+            if (grid.Rows[row].IsNewRow) grid.NotifyCurrentCellDirty(true);
+            grid[column, grid.CurrentCell.RowIndex].Value = value ?? DBNull.Value;
+            grid.InvalidateRow(grid.CurrentCell.RowIndex);
+        }
+
+        public void BestFitColumns()
+        {
+            if (grid != null && !OptionsView.ColumnAutoWidth) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        }
+
+        public GridHitInfo CalcHitInfo(int x, int y)
+        {
+            return new GridHitInfo(grid == null ? InvalidRowHandle : Handle(grid.HitTest(x, y).RowIndex));
+        }
+
+        public object GetRow(int rowHandle)
+        {
+            var list = List;
+            return list != null && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            var row = GetRow(rowHandle);
+            return row == null || column == null ? "" : column.Text(RepositoryItemGridLookUpEdit.Field(row, column.FieldName));
+        }
+
+        public int[] GetSelectedRows()
+        {
+            if (grid == null) return new int[0];
+            var rows = grid.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Index).OrderBy(i => i).ToArray();
+            if (rows.Length == 0 && grid.CurrentRow != null && !grid.CurrentRow.IsNewRow) rows = new[] { grid.CurrentRow.Index };
+            return rows;
+        }
+
+        public void PopulateColumns()
+        {
+            var props = source == null ? null : ListBindingHelper.GetListItemProperties(source);
+            bool was = Initializing;
+            Initializing = true;
+            Columns.Clear();
+            int i = 0;
+            foreach (PropertyDescriptor p in props ?? new PropertyDescriptorCollection(null))
+                if (!typeof(IList).IsAssignableFrom(p.PropertyType))
+                    Columns.Add(new GridColumn { Name = "col" + p.Name, FieldName = p.Name, Caption = p.Name, VisibleIndex = i++ });
+            Initializing = was;
+            if (Columns.Count > 0) Refresh();
+        }
+    }
+}
