@@ -34,7 +34,11 @@ namespace Welnelio.Beauty.DataEntity
     /// <summary>
     /// 退货
     /// </summary>
-    PurchaseReturnBill
+    PurchaseReturnBill,
+    /// <summary>
+    /// 未定义
+    /// </summary>
+    Undefined
   };
   /// <summary>
   /// 预约状态
@@ -109,7 +113,11 @@ namespace Welnelio.Beauty.DataEntity
     /// <summary>
     /// 停用
     /// </summary>
-    Stop
+    Stop,
+    /// <summary>
+    /// 未知
+    /// </summary>
+    UnKnow
   };
 
   /// <summary>

@@ -2016,6 +2016,10 @@ namespace Welnelio.Beauty.DataEntity {
 
             private global::System.Data.DataColumn columnProductID;
 
+            private global::System.Data.DataColumn columnProductName;
+
+            private global::System.Data.DataColumn columnProductNumber;
+
             private global::System.Data.DataColumn columnBranchID;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2098,6 +2102,20 @@ namespace Welnelio.Beauty.DataEntity {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNumberColumn {
+                get {
+                    return this.columnProductNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BranchIDColumn {
                 get {
                     return this.columnBranchID;
@@ -2133,7 +2151,7 @@ namespace Welnelio.Beauty.DataEntity {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SalesPackageBatchQtyRow AddSalesPackageBatchQtyRow(SalesPackageProductItemRow parentSalesPackageProductItemRowByFK_SalesPackageProductItem_SalesPackageBatchQty, string BatchNumber, decimal BatchQty, System.DateTime ExpirationDate, System.DateTime ProductionDate, int ProductID, int BranchID) {
+            public SalesPackageBatchQtyRow AddSalesPackageBatchQtyRow(SalesPackageProductItemRow parentSalesPackageProductItemRowByFK_SalesPackageProductItem_SalesPackageBatchQty, string BatchNumber, decimal BatchQty, System.DateTime ExpirationDate, System.DateTime ProductionDate, int ProductID, string ProductName, string ProductNumber, int BranchID) {
                 SalesPackageBatchQtyRow rowSalesPackageBatchQtyRow = ((SalesPackageBatchQtyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2143,6 +2161,8 @@ namespace Welnelio.Beauty.DataEntity {
                         ExpirationDate,
                         ProductionDate,
                         ProductID,
+                        ProductName,
+                        ProductNumber,
                         BranchID};
                 if ((parentSalesPackageProductItemRowByFK_SalesPackageProductItem_SalesPackageBatchQty != null)) {
                     columnValuesArray[1] = parentSalesPackageProductItemRowByFK_SalesPackageProductItem_SalesPackageBatchQty[0];
@@ -2179,6 +2199,8 @@ namespace Welnelio.Beauty.DataEntity {
                 this.columnExpirationDate = base.Columns["ExpirationDate"];
                 this.columnProductionDate = base.Columns["ProductionDate"];
                 this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductNumber = base.Columns["ProductNumber"];
                 this.columnBranchID = base.Columns["BranchID"];
             }
 
@@ -2198,6 +2220,10 @@ namespace Welnelio.Beauty.DataEntity {
                 base.Columns.Add(this.columnProductionDate);
                 this.columnProductID = new global::System.Data.DataColumn("ProductID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductID);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnProductNumber = new global::System.Data.DataColumn("ProductNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductNumber);
                 this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBranchID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -5259,6 +5285,36 @@ namespace Welnelio.Beauty.DataEntity {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSalesPackageBatchQty.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'SalesPackageBatchQty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSalesPackageBatchQty.ProductNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableSalesPackageBatchQty.ProductNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductNumber\' in table \'SalesPackageBatchQty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSalesPackageBatchQty.ProductNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int BranchID {
                 get {
                     try {
@@ -5341,6 +5397,26 @@ namespace Welnelio.Beauty.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductIDNull() {
                 this[this.tableSalesPackageBatchQty.ProductIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableSalesPackageBatchQty.ProductNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableSalesPackageBatchQty.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNumberNull() {
+                return this.IsNull(this.tableSalesPackageBatchQty.ProductNumberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNumberNull() {
+                this[this.tableSalesPackageBatchQty.ProductNumberColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

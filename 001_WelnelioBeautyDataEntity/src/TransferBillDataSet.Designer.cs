@@ -992,6 +992,12 @@ namespace Welnelio.Beauty.DataEntity {
 
             private global::System.Data.DataColumn columnTransferItemID;
 
+            private global::System.Data.DataColumn columnProductID;
+
+            private global::System.Data.DataColumn columnProductName;
+
+            private global::System.Data.DataColumn columnProductNumber;
+
             private global::System.Data.DataColumn columnBatchNumber;
 
             private global::System.Data.DataColumn columnBatchQty;
@@ -1038,6 +1044,24 @@ namespace Welnelio.Beauty.DataEntity {
             public global::System.Data.DataColumn TransferItemIDColumn {
                 get {
                     return this.columnTransferItemID;
+                }
+            }
+
+            public global::System.Data.DataColumn ProductIDColumn {
+                get {
+                    return this.columnProductID;
+                }
+            }
+
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+
+            public global::System.Data.DataColumn ProductNumberColumn {
+                get {
+                    return this.columnProductNumber;
                 }
             }
 
@@ -1114,6 +1138,9 @@ namespace Welnelio.Beauty.DataEntity {
             internal void InitVars() {
                 this.columnTransferBatchQtyID = base.Columns["TransferBatchQtyID"];
                 this.columnTransferItemID = base.Columns["TransferItemID"];
+                this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductNumber = base.Columns["ProductNumber"];
                 this.columnBatchNumber = base.Columns["BatchNumber"];
                 this.columnBatchQty = base.Columns["BatchQty"];
                 this.columnStockQty = base.Columns["StockQty"];
@@ -1126,6 +1153,12 @@ namespace Welnelio.Beauty.DataEntity {
                 base.Columns.Add(this.columnTransferBatchQtyID);
                 this.columnTransferItemID = new global::System.Data.DataColumn("TransferItemID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransferItemID);
+                this.columnProductID = new global::System.Data.DataColumn("ProductID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductID);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnProductNumber = new global::System.Data.DataColumn("ProductNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductNumber);
                 this.columnBatchNumber = new global::System.Data.DataColumn("BatchNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBatchNumber);
                 this.columnBatchQty = new global::System.Data.DataColumn("BatchQty", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -1864,6 +1897,48 @@ namespace Welnelio.Beauty.DataEntity {
                 }
             }
 
+            public int ProductID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTransferBatchQty.ProductIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductID\' in table \'TransferBatchQty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransferBatchQty.ProductIDColumn] = value;
+                }
+            }
+
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransferBatchQty.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'TransferBatchQty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransferBatchQty.ProductNameColumn] = value;
+                }
+            }
+
+            public string ProductNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransferBatchQty.ProductNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductNumber\' in table \'TransferBatchQty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransferBatchQty.ProductNumberColumn] = value;
+                }
+            }
+
             public string BatchNumber {
                 get {
                     try {
@@ -1949,6 +2024,30 @@ namespace Welnelio.Beauty.DataEntity {
 
             public void SetTransferItemIDNull() {
                 this[this.tableTransferBatchQty.TransferItemIDColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool IsProductIDNull() {
+                return this.IsNull(this.tableTransferBatchQty.ProductIDColumn);
+            }
+
+            public void SetProductIDNull() {
+                this[this.tableTransferBatchQty.ProductIDColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableTransferBatchQty.ProductNameColumn);
+            }
+
+            public void SetProductNameNull() {
+                this[this.tableTransferBatchQty.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool IsProductNumberNull() {
+                return this.IsNull(this.tableTransferBatchQty.ProductNumberColumn);
+            }
+
+            public void SetProductNumberNull() {
+                this[this.tableTransferBatchQty.ProductNumberColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsBatchNumberNull() {

@@ -19,7 +19,7 @@ namespace Welnelio.Beauty.UI.Account
 		public Int32 _RechargeCustomerCardID = -1;///充值的会员卡ID ，如果是充值优惠会员卡ID：-1 
 		public decimal _RechargeCustomerCardMoney = 0;///充值的会员卡金额 
 		private Int32 _BillID = -1;///单据ID
-		private BillTypeCode _BillTypeCode = BillTypeCode.Package;///单据类型
+		private BillTypeCode _BillTypeCode = BillTypeCode.SalesPackageBill;///单据类型
 		/// <summary>
 		/// The bill's unpaid amount when loaded. All the caps and the amount owed are measured
 		/// against it.
@@ -88,7 +88,7 @@ namespace Welnelio.Beauty.UI.Account
 			///初始化单据
 			switch (_BillTypeCode)
 			{
-				case BillTypeCode.Package:///套餐开单
+				case BillTypeCode.SalesPackageBill:///套餐开单
 					{
 						_GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);///初始化单据
 						SalesPackageBillDataSet dsPakcageBill = SalesPackageBillMode.GetSalesPackageBillByBillID(_BillID);
@@ -109,7 +109,7 @@ namespace Welnelio.Beauty.UI.Account
 						}
 					}
 					break;
-				case BillTypeCode.Sales:///零售开单
+				case BillTypeCode.SalesBill:///零售开单
 					{
 						_GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);///初始化单据
 						SalesBillDataSet dsSalesBill = SalesBillMode.GetSalesBillByBillID(_BillID);
@@ -130,7 +130,7 @@ namespace Welnelio.Beauty.UI.Account
 						}
 					}
 					break;
-				case BillTypeCode.SalesReturn:///零售退货
+				case BillTypeCode.SalesReturnBill:///零售退货
 					{
 						// A return starts its settlement with -1 where sales and packages pass 1.
 						_GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, -1);///初始化单据
@@ -153,7 +153,7 @@ namespace Welnelio.Beauty.UI.Account
 					}
 					break;
 				// A top-up loads its bill through the package bill query.
-				case BillTypeCode.Recharge:///充值开单
+				case BillTypeCode.CustomerCardRecharge:///充值开单
 					{
 						_GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);///初始化单据
 						SalesPackageBillDataSet dsPakcageBill = SalesPackageBillMode.GetSalesPackageBillByBillID(_BillID);
@@ -682,7 +682,7 @@ namespace Welnelio.Beauty.UI.Account
 			decimal jhkje = Convert.ToDecimal(this._PayCustomerCardTextEdit.EditValue);///支付金额
 			String pwd = this._PasswordTextEdit.Text.Trim();///密码
 			///判断会员卡是否可用
-			if (this._CustomerCardStatusCode == CustomerCardStatusCode.Active)///正常
+			if (this._CustomerCardStatusCode == CustomerCardStatusCode.Normal)///正常
 			{
 				// The selected lookup value is the CustomerCardID, which is stored on the row and
 				// later written to the header.

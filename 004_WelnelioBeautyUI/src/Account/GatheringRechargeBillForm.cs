@@ -13,7 +13,7 @@ namespace Welnelio.Beauty.UI.Account
     public partial class GatheringRechargeBillForm : OptionForm
     {
         private int _BillID = -1;
-        private BillTypeCode _BillTypeCode = BillTypeCode.接待单;
+        private BillTypeCode _BillTypeCode = BillTypeCode.SalesBill;
         private decimal _UnPaidAmount = 0;
         /// <summary>
         /// 结算相关操作
@@ -52,7 +52,7 @@ namespace Welnelio.Beauty.UI.Account
         {
             switch (_BillTypeCode)
             {
-                case BillTypeCode.会员卡充值单:
+                case BillTypeCode.CustomerCardRecharge:
                     {
                         _GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);
                         SalesPackageBillDataSet ds = SalesPackageBillMode.GetSalesPackageBillByBillID(_BillID);

@@ -12,7 +12,7 @@ namespace Welnelio.Beauty.UI.Account
     public partial class GatheringRechargeReturnBillForm : OptionForm
     {
         private int _BillID = -1;
-        private BillTypeCode _BillTypeCode = BillTypeCode.CustomerCard;
+        private BillTypeCode _BillTypeCode = BillTypeCode.CustomerCardRecharge;
         private decimal _UnPaidAmount = 0;   //应付金额
         private GatheringBillMode _GatheringBillMode = new GatheringBillMode();
 
@@ -41,7 +41,7 @@ namespace Welnelio.Beauty.UI.Account
         {
             switch (_BillTypeCode)
             {
-                case BillTypeCode.CustomerPackageBill:
+                case BillTypeCode.SalesPackageBill:
 
                     //加载结算头信息
                     _GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);

@@ -12,12 +12,12 @@ namespace Welnelio.Beauty.UI.Account
         #region 字段
         private int _BillID = -1;
         //对应BillType表
-        private Welnelio.Beauty.DataEntity.BillTypeCode _BillTypeCode = Welnelio.Beauty.DataEntity.BillTypeCode.CardSingle;//默认正常开卡
+        private Welnelio.Beauty.DataEntity.BillTypeCode _BillTypeCode = Welnelio.Beauty.DataEntity.BillTypeCode.CustomerCardRecharge;//默认正常开卡
         private decimal _UnPaidAmount = 0;
 
         private decimal _CustomerCardBalance = 0;
 
-        private Welnelio.Beauty.DataEntity.CustomerCardStatusCode _CustomerCardStatusCode = Welnelio.Beauty.DataEntity.CustomerCardStatusCode.Normol;
+        private Welnelio.Beauty.DataEntity.CustomerCardStatusCode _CustomerCardStatusCode = Welnelio.Beauty.DataEntity.CustomerCardStatusCode.Normal;
 
         private decimal _CustomerPoint = 0;//客户积分
 
@@ -63,7 +63,7 @@ namespace Welnelio.Beauty.UI.Account
             switch (_BillTypeCode)
             {
                 #region 提交 --- 结算VIP卡关卡预约消费
-                case Welnelio.Beauty.DataEntity.BillTypeCode.SalesPackageBillShut: //结算VIP卡关卡预约消费
+                case Welnelio.Beauty.DataEntity.BillTypeCode.SalesPackageBill: //结算VIP卡关卡预约消费
 
                     // The header row is created before the bill lookup, because branch and date
                     // are read from it further down.

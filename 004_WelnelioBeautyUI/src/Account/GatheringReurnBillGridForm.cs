@@ -17,7 +17,7 @@ namespace Welnelio.Beauty.UI.Account
         private Welnelio.Beauty.DataEntity.BillTypeCode _BillTypeCode = DataEntity.BillTypeCode.Undefined;
         private decimal _UnPaidAmount = 0;
         private decimal _CustomerCardBalance = 0;
-        private Welnelio.Beauty.DataEntity.CustomerCardStatusCode _CustomerCardStatusCode = DataEntity.CustomerCardStatusCode.ShiXiao;
+        private Welnelio.Beauty.DataEntity.CustomerCardStatusCode _CustomerCardStatusCode = DataEntity.CustomerCardStatusCode.Stop;
         private decimal _CustomerPoint = 0;
 
         private GatheringBillMode _GatheringBillMode = new GatheringBillMode();
@@ -84,7 +84,7 @@ namespace Welnelio.Beauty.UI.Account
         #region "方法"
 
         /// <summary>
-        /// Fills the screen from the sales return bill. Only SalesBack bills are loaded here; for
+        /// Fills the screen from the sales return bill. Only SalesReturnBill bills are loaded here; for
         /// any other type the header and points are still read, with no customer set.
         /// </summary>
         private void LoadData()
@@ -92,7 +92,7 @@ namespace Welnelio.Beauty.UI.Account
             int CustomerID = 0;
             switch (_BillTypeCode)
             {
-                case Welnelio.Beauty.DataEntity.BillTypeCode.SalesBack:
+                case Welnelio.Beauty.DataEntity.BillTypeCode.SalesReturnBill:
                     // A new gathering header is created for this bill before any amounts are read.
                     _GatheringBillMode.NewGatheringBillRow(_BillID, this._BillTypeCode, -1);
                    
@@ -171,7 +171,7 @@ namespace Welnelio.Beauty.UI.Account
                 {
                     _CustomerCardBalance = 0;
                     this._BalanceTextEdit.EditValue = 0;
-                    _CustomerCardStatusCode = DataEntity.CustomerCardStatusCode.ShiXiao;
+                    _CustomerCardStatusCode = DataEntity.CustomerCardStatusCode.Stop;
                     this._PayCustomerCardTextEdit.EditValue = 0;
                 }
             }

@@ -41,7 +41,7 @@ namespace Welnelio.Beauty.UI.Customers
             newRow.ModifiedUserID = Context.UserID;
             newRow.ModifiedUserName = Context.UserName;
             newRow.ModifiedUserNumber = Context.UserNumber;
-            newRow.CustomerCardStatusCode = CustomerCardStatusCode.Exist.ToString();
+            newRow.CustomerCardStatusCode = CustomerCardStatusCode.Normal.ToString();
             newRow.BranchID = Context.BranchID;
             newRow.BranchName = Context.BranchName;
             newRow.Password = "";

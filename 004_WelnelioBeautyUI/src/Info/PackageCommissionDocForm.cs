@@ -638,8 +638,8 @@ namespace Welnelio.Beauty.UI.Info
 
 
         /// <summary>
-        /// Each branch sets both read-only flags, so exactly one editor is open for Fixed, the
-        /// other for Percent, and neither for any other code or an empty selection.
+        /// Each branch sets both read-only flags, so exactly one editor is open for BySalesAmount, the
+        /// other for BySalesPercent, and neither for any other code or an empty selection.
         /// </summary>
         private void _CommissionTypeGridLookUpEditEx_EditValueChanged(object sender, EventArgs e)
         {
@@ -654,13 +654,13 @@ namespace Welnelio.Beauty.UI.Info
             if (_CommissionTypeGridLookUpEditEx.EditValue + "" != "")
             {
                 String CommissionType = _CommissionTypeGridLookUpEditEx.EditValue + "";
-                if (CommissionType == CommissionTypeCode.Fixed.ToString())
+                if (CommissionType == CommissionTypeCode.BySalesAmount.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = false; 
                     _PercentTextEdit.Properties.ReadOnly = true;
                    
                 }
-                else if (CommissionType == CommissionTypeCode.Percent.ToString())
+                else if (CommissionType == CommissionTypeCode.BySalesPercent.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = true;
                     _PercentTextEdit.Properties.ReadOnly = false;
@@ -773,9 +773,9 @@ namespace Welnelio.Beauty.UI.Info
         {
             string CommissionTypeEditValue = _CommissionTypeGridLookUpEditEx.EditValue + "";
             Int32? BranchID = null;
-            CommissionTypeCode _CommissionTypeCode = CommissionTypeCode.Null;
-            // With no sales method chosen, rows default to Contract, not to an empty value.
-            SalesMethodCode _SalesMethodCode = SalesMethodCode.Contract;
+            CommissionTypeCode _CommissionTypeCode = CommissionTypeCode.None;
+            // With no sales method chosen, rows default to None, which the Mode stores as an empty code.
+            SalesMethodCode _SalesMethodCode = SalesMethodCode.None;
             String SalesMethodEditValue = _SalesMethodGridLookUpEditEx.EditValue + "";
 
 
@@ -792,7 +792,7 @@ namespace Welnelio.Beauty.UI.Info
             if (CommissionTypeEditValue != "")
             {
                 // Enum.Parse throws if the lookup value is not a member name of
-                // CommissionTypeCode. The lookup must supply enum names such as "Fixed", not
+                // CommissionTypeCode. The lookup must supply enum names such as "BySalesAmount", not
                 // display text.
                 _CommissionTypeCode = (CommissionTypeCode)Enum.Parse(typeof(CommissionTypeCode), CommissionTypeEditValue);
             }
@@ -857,9 +857,9 @@ namespace Welnelio.Beauty.UI.Info
                     return false;
 	            }
 
-                // Only the field for the row's own type is required. For example, a Fixed row with
+                // Only the field for the row's own type is required. For example, a BySalesAmount row with
                 // a null Percent still passes.
-                if (DR.CommissionTypeCode == CommissionTypeCode.Fixed.ToString())
+                if (DR.CommissionTypeCode == CommissionTypeCode.BySalesAmount.ToString())
                 {
                     DR.SetColumnError(PackageCommissionDT.AmountColumn, Error);
                     if (DR.IsAmountNull())
@@ -871,7 +871,7 @@ namespace Welnelio.Beauty.UI.Info
                     }
                 }
 
-                if (DR.CommissionTypeCode == CommissionTypeCode.Percent.ToString())
+                if (DR.CommissionTypeCode == CommissionTypeCode.BySalesPercent.ToString())
                 {
                     DR.SetColumnError(PackageCommissionDT.PercentColumn, Error);
                     if (DR.IsPercentNull())
@@ -979,13 +979,13 @@ namespace Welnelio.Beauty.UI.Info
             string CommissionTypeCode;
             switch (e.Column.Name)
             {
-                // A Percent typed into a row whose type is not Percent is cleared again. This
+                // A Percent typed into a row whose type is not BySalesPercent is cleared again. This
                 // keeps the row to a single kind of value.
                 case "colPercent":
                     if (Current != null)
                     {
                         CommissionTypeCode = Current["CommissionTypeCode"] + "";
-                        if (DataEntity.CommissionTypeCode.Percent.ToString() != CommissionTypeCode)
+                        if (DataEntity.CommissionTypeCode.BySalesPercent.ToString() != CommissionTypeCode)
                         {
                             Current["Percent"] = DBNull.Value;
                             Current.EndEdit();
@@ -996,7 +996,7 @@ namespace Welnelio.Beauty.UI.Info
                     if (Current != null)
                     {
                         CommissionTypeCode = Current["CommissionTypeCode"] + "";
-                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.Fixed.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                         {
                             Current["Amount"] = DBNull.Value;
                             Current.EndEdit();
@@ -1008,16 +1008,16 @@ namespace Welnelio.Beauty.UI.Info
                     if (Current != null)
                     {
                         CommissionTypeCode = Current["CommissionTypeCode"] + "";
-                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.Fixed.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                         {
                             Current["Amount"] = DBNull.Value;
                             Current.EndEdit();
                         }
                         else
                         {
-                            // Inside this else branch the code is Fixed, so this test always holds
+                            // Inside this else branch the code is BySalesAmount, so this test always holds
                             // and Percent is always cleared.
-                            if (DataEntity.CommissionTypeCode.Percent.ToString() != CommissionTypeCode)
+                            if (DataEntity.CommissionTypeCode.BySalesPercent.ToString() != CommissionTypeCode)
                             {
                                 Current["Percent"] = DBNull.Value;
                                 Current.EndEdit();

@@ -96,12 +96,12 @@ namespace Welnelio.Beauty.UI.Info
             {
                 string CommissionTypeCode = _CommissionTypeGridLookUpEditEx.EditValue + "";
 
-                if (CommissionTypeCode == DataEntity.CommissionTypeCode.PfcAmount.ToString())
+                if (CommissionTypeCode == DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = false;
                     _PercentTextEdit.Properties.ReadOnly = true;
                 }
-                else if (CommissionTypeCode == DataEntity.CommissionTypeCode.PfcPercent.ToString())
+                else if (CommissionTypeCode == DataEntity.CommissionTypeCode.BySalesPercent.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = true;
                     _PercentTextEdit.Properties.ReadOnly = false;
@@ -165,8 +165,8 @@ namespace Welnelio.Beauty.UI.Info
             decimal CommissionPercent = 0;
             decimal CommissionAmount = 0;
             // These defaults are used when the header has no selection. New rows therefore get
-            // PfcNone and PssVisit rather than a null code.
-            Welnelio.Beauty.DataEntity.CommissionTypeCode DefaultCommissionTypeCode = DataEntity.CommissionTypeCode.PfcNone; Welnelio.Beauty.DataEntity.SalesMethodCode DefaultSalesMethodCode = DataEntity.SalesMethodCode.PssVisit;
+            // None for both, which the Mode stores as an empty code.
+            Welnelio.Beauty.DataEntity.CommissionTypeCode DefaultCommissionTypeCode = DataEntity.CommissionTypeCode.None; Welnelio.Beauty.DataEntity.SalesMethodCode DefaultSalesMethodCode = DataEntity.SalesMethodCode.None;
             string SalesMethodCode = _SalesMethodGridLookUpEditEx.EditValue + "";
 
             if (_BranchGridLookUpEditEx.EditValue + "" != "")
@@ -260,7 +260,7 @@ namespace Welnelio.Beauty.UI.Info
                     }
 
                     if (row.CommissionTypeCode
-                        == CommissionTypeCode.PfcAmount.ToString())
+                        == CommissionTypeCode.BySalesAmount.ToString())
                     {
                         // Clears the amount error before re-checking it. The same applies to the
                         // percent column below.
@@ -277,7 +277,7 @@ namespace Welnelio.Beauty.UI.Info
                     }
 
                     if (row.CommissionTypeCode
-                        == CommissionTypeCode.PfcPercent.ToString())
+                        == CommissionTypeCode.BySalesPercent.ToString())
                     {
                         row.SetColumnError(dt.PercentColumn, Msg);
 
@@ -407,10 +407,10 @@ namespace Welnelio.Beauty.UI.Info
                 case "colPercent":
                     if (row != null)
                     {
-                        // A percent entered on a row whose type is not PfcPercent is wiped back to
+                        // A percent entered on a row whose type is not BySalesPercent is wiped back to
                         // DBNull.
                         CommissionTypeCode = row["CommissionTypeCode"] + "";
-                        if (DataEntity.CommissionTypeCode.PfcPercent.ToString() != CommissionTypeCode)
+                        if (DataEntity.CommissionTypeCode.BySalesPercent.ToString() != CommissionTypeCode)
                         {
                             row["Percent"] = DBNull.Value;
                             row.EndEdit();
@@ -421,7 +421,7 @@ namespace Welnelio.Beauty.UI.Info
                     if (row != null)
                     {
                         CommissionTypeCode = row["CommissionTypeCode"] + "";
-                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.PfcAmount.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                         {
                             row["Amount"] = DBNull.Value;
                             row.EndEdit();
@@ -433,14 +433,14 @@ namespace Welnelio.Beauty.UI.Info
                 {
                     CommissionTypeCode = row["CommissionTypeCode"] + "";
                     // Only one of Amount and Percent is kept, to match the type. Any type other
-                    // than PfcAmount clears Amount and keeps Percent. PfcAmount reaches the else
+                    // than BySalesAmount clears Amount and keeps Percent. BySalesAmount reaches the else
                     // branch and clears Percent.
-                    if (CommissionTypeCode != DataEntity.CommissionTypeCode.PfcAmount.ToString())
+                    if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                     {
                         row["Amount"] = DBNull.Value;
                         row.EndEdit();
                     }
-                    else if (DataEntity.CommissionTypeCode.PfcPercent.ToString() != CommissionTypeCode)
+                    else if (DataEntity.CommissionTypeCode.BySalesPercent.ToString() != CommissionTypeCode)
                     {
                         row["Percent"] = DBNull.Value;
                         row.EndEdit();

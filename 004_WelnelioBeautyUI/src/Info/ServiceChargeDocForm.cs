@@ -110,10 +110,10 @@ namespace Welnelio.Beauty.UI.Info
             int? _BranchID = null;
             decimal _Percent = 0;
             decimal _Amount = 0;
-            // Commission type is always C for rows made here. Sales method stays E unless the
+            // Commission type is always None for rows made here. Sales method stays None unless the
             // editor holds a value.
-            CommissionTypeCode _CommissionTypeCode = CommissionTypeCode.C;
-            SalesMethodCode _SalesMethodCode = SalesMethodCode.E;
+            CommissionTypeCode _CommissionTypeCode = CommissionTypeCode.None;
+            SalesMethodCode _SalesMethodCode = SalesMethodCode.None;
             // Convert.ToInt32 turns a null EditValue into 0, so with no position chosen this is 0,
             // not null.
             int? _PositionID = Convert.ToInt32(this._PositionGridLookUpEditEx.EditValue);
@@ -258,9 +258,9 @@ namespace Welnelio.Beauty.UI.Info
                     if (_DataRowView != null)
                     {
                         _CommissionTypeCode = string.Concat(_DataRowView["CommissionTypeCode"]);
-                        // Percent is kept only when the row's commission type is B; in every other
+                        // Percent is kept only when the row's commission type is BySalesPercent; in every other
                         // case the entry is cleared right away.
-                        if (CommissionTypeCode.B.ToString() != _CommissionTypeCode)
+                        if (CommissionTypeCode.BySalesPercent.ToString() != _CommissionTypeCode)
                         {
                             _DataRowView["Percent"] = System.DBNull.Value;
                             _DataRowView.EndEdit();
@@ -271,8 +271,8 @@ namespace Welnelio.Beauty.UI.Info
                     if (_DataRowView != null)
                     {
                         _CommissionTypeCode = string.Concat(_DataRowView["CommissionTypeCode"]);
-                        // Amount is kept only for commission type A.
-                        if (_CommissionTypeCode != CommissionTypeCode.A.ToString())
+                        // Amount is kept only for commission type BySalesAmount.
+                        if (_CommissionTypeCode != CommissionTypeCode.BySalesAmount.ToString())
                         {
                             _DataRowView["Amount"] = System.DBNull.Value;
                             _DataRowView.EndEdit();
@@ -284,9 +284,9 @@ namespace Welnelio.Beauty.UI.Info
                     {
                         _CommissionTypeCode = string.Concat(_DataRowView["CommissionTypeCode"]);
                         // Changing the type clears the field that no longer applies: Amount for
-                        // any type but A, and Percent for A. For a type other than A or B, Percent
+                        // any type but BySalesAmount, and Percent for BySalesAmount. For a type other than these two, Percent
                         // is left as it is.
-                        if (_CommissionTypeCode != CommissionTypeCode.A.ToString())
+                        if (_CommissionTypeCode != CommissionTypeCode.BySalesAmount.ToString())
                         {
                             _DataRowView["Amount"] = System.DBNull.Value;
                             _DataRowView.EndEdit();

@@ -84,12 +84,12 @@ namespace Welnelio.Beauty.UI.Info
 
                 // Codes are compared by enum member name, so the lookup's values must equal the
                 // CommissionTypeCode names exactly.
-                if (CommissionTypeCode == DataEntity.CommissionTypeCode.固定金额.ToString())
+                if (CommissionTypeCode == DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = false;
                     _PercentTextEdit.Properties.ReadOnly = true;
                 }
-                else if (CommissionTypeCode == DataEntity.CommissionTypeCode.销售比例.ToString())
+                else if (CommissionTypeCode == DataEntity.CommissionTypeCode.BySalesPercent.ToString())
                 {
                     _AmountTextEdit.Properties.ReadOnly = true;
                     _PercentTextEdit.Properties.ReadOnly = false;
@@ -154,8 +154,8 @@ namespace Welnelio.Beauty.UI.Info
             Decimal Percent = 0;
             Decimal Amount = 0;
             // Falls back to 其他 when the lookup is empty, so rows never get an unset enum.
-            CommissionTypeCode CommissionTypeCode = DataEntity.CommissionTypeCode.其他;
-            SalesMethodCode SalesMethodCode = DataEntity.SalesMethodCode.其他;
+            CommissionTypeCode CommissionTypeCode = DataEntity.CommissionTypeCode.None;
+            SalesMethodCode SalesMethodCode = DataEntity.SalesMethodCode.None;
             String SalesMethodCode1 = "" + _SalesMethodGridLookUpEditEx.EditValue;
             // BranchID stays null when no branch is picked. It is passed on as null rather than 0.
             if ("" + _BranchGridLookUpEditEx.EditValue != "")
@@ -225,20 +225,20 @@ namespace Welnelio.Beauty.UI.Info
                     }
 
                     // Only the value field that matches the commission type is required. For
-                    // example, a 固定金额 row needs Amount, and its Percent may stay null.
-                    if (Row.CommissionTypeCode == CommissionTypeCode.固定金额.ToString())
+                    // example, a BySalesAmount row needs Amount, and its Percent may stay null.
+                    if (Row.CommissionTypeCode == CommissionTypeCode.BySalesAmount.ToString())
                     {
                         Row.SetColumnError(DT.AmountColumn, Error);
                         if (Row.IsAmountNull())
                         {
-                            Error = "验证不通过：【提成固定金额】不能为空！";
+                            Error = "验证不通过：【提成BySalesAmount】不能为空！";
                             Row.SetColumnError(DT.AmountColumn, Error);
 
                             DevExpress.XtraEditors.XtraMessageBox.Show(Error, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return false;
                         }
                     }
-                    if (Row.CommissionTypeCode == CommissionTypeCode.销售比例.ToString())
+                    if (Row.CommissionTypeCode == CommissionTypeCode.BySalesPercent.ToString())
                     {
                         Row.SetColumnError(DT.PercentColumn, Error);
                         if (Row.IsPercentNull())
@@ -338,25 +338,25 @@ namespace Welnelio.Beauty.UI.Info
 
             switch (e.Column.Name)
             {
-                // Clears Percent whenever the row's type is not 销售比例, so a row keeps only the
+                // Clears Percent whenever the row's type is not BySalesPercent, so a row keeps only the
                 // value its type uses.
                 case "colPercent":
                     if (DataRowView != null)
                     {
                         String CommissionTypeCode = "" + DataRowView["CommissionTypeCode"];
-                        if (CommissionTypeCode.ToString() != DataEntity.CommissionTypeCode.销售比例.ToString())
+                        if (CommissionTypeCode.ToString() != DataEntity.CommissionTypeCode.BySalesPercent.ToString())
                         {
                             DataRowView["Percent"] = DBNull.Value;
                             DataRowView.EndEdit();
                         }
                     }
                     break;
-                // Same rule for Amount, which is kept only for 固定金额 rows.
+                // Same rule for Amount, which is kept only for BySalesAmount rows.
                 case "colAmount":
                     if (DataRowView != null)
                     {
                         String CommissionTypeCode = "" + DataRowView["CommissionTypeCode"];
-                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.固定金额.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                         {
                             DataRowView["Amount"] = DBNull.Value;
                             DataRowView.EndEdit();
@@ -367,12 +367,12 @@ namespace Welnelio.Beauty.UI.Info
                     if (DataRowView != null)
                     {
                         String CommissionTypeCode = "" + DataRowView["CommissionTypeCode"];
-                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.固定金额.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                         {
                             DataRowView["Amount"] = DBNull.Value;
                             DataRowView.EndEdit();
                         }
-                        else if (DataEntity.CommissionTypeCode.销售比例.ToString() != CommissionTypeCode)
+                        else if (DataEntity.CommissionTypeCode.BySalesPercent.ToString() != CommissionTypeCode)
                         {
                             DataRowView["Percent"] = DBNull.Value;
                             DataRowView.EndEdit();

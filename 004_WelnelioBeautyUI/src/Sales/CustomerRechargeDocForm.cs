@@ -276,7 +276,7 @@ namespace Welnelio.Beauty.UI.Sales
                         // The code is compared with the enum name as a string. Fixed requires the
                         // Fixed amount and Percent requires the Percent value. Any other code
                         // needs neither.
-                        if (SalesPackageCommissionRow.CommissionTypeCode == CommissionTypeCode.Fixed.ToString())
+                        if (SalesPackageCommissionRow.CommissionTypeCode == CommissionTypeCode.BySalesAmount.ToString())
                         {
                             SalesPackageCommissionRow.SetColumnError(tblSC.FixedColumn, ExceptionMessage);
                             if (SalesPackageCommissionRow.IsFixedNull())
@@ -288,7 +288,7 @@ namespace Welnelio.Beauty.UI.Sales
                                 return false;
                             }
                         }
-                        else if (SalesPackageCommissionRow.CommissionTypeCode == CommissionTypeCode.Percent.ToString())
+                        else if (SalesPackageCommissionRow.CommissionTypeCode == CommissionTypeCode.BySalesPercent.ToString())
                         {
                             SalesPackageCommissionRow.SetColumnError(tblSC.PercentColumn, ExceptionMessage);
                             if (SalesPackageCommissionRow.IsPercentNull())
@@ -388,7 +388,7 @@ namespace Welnelio.Beauty.UI.Sales
                     {
                         // Context.UsedPrintType decides between the receipt and the full report
                         // when the payment form asks to print.
-                        if (Context.UsedPrintType == PrintType.Recipet)
+                        if (Context.UsedPrintType == PrintType.Ticket)
                         {
                             this.PrintRechargeRecipetReport();
                         }
@@ -411,7 +411,7 @@ namespace Welnelio.Beauty.UI.Sales
 
                     if (f.Print)
                     {
-                        if (Context.UsedPrintType == PrintType.Recipet)
+                        if (Context.UsedPrintType == PrintType.Ticket)
                         {
                             this.PrintRechargeRecipetReport();
                         }

@@ -535,7 +535,7 @@ namespace Welnelio.Beauty.UI.Sales
                 {
                     // When the print type is paper print, the receipt is printed. Any other print
                     // type prints the full bill.
-                    if (Context.UsedPrintType== PrintType.PaperPrint)
+                    if (Context.UsedPrintType== PrintType.Ticket)
                     {
                         PrintSalesBillRecipetReport();
                     }

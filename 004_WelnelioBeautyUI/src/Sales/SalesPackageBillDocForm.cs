@@ -372,9 +372,9 @@ namespace Welnelio.Beauty.UI.Sales
                     }
 
 
-                    // Fixed is required only for the Fixed_Amount type, and Percent only for the
-                    // Percent type. Any other type code needs neither.
-                    if (row.CommissionTypeCode == Welnelio.Beauty.DataEntity.CommissionTypeCode.Fixed_Amount.ToString())
+                    // Fixed is required only for the BySalesAmount type, and Percent only for the
+                    // BySalesPercent type. Any other type code needs neither.
+                    if (row.CommissionTypeCode == Welnelio.Beauty.DataEntity.CommissionTypeCode.BySalesAmount.ToString())
                     {
                         row.SetColumnError(commissionTabel.FixedColumn, errorMsg);
                         if (row.IsFixedNull())
@@ -386,7 +386,7 @@ namespace Welnelio.Beauty.UI.Sales
                         }
                     }
                     else
-                        if (row.CommissionTypeCode == Welnelio.Beauty.DataEntity.CommissionTypeCode.Percent.ToString())
+                        if (row.CommissionTypeCode == Welnelio.Beauty.DataEntity.CommissionTypeCode.BySalesPercent.ToString())
                         {
                             row.SetColumnError(commissionTabel.PercentColumn, errorMsg);
                             if (row.IsPercentNull())
@@ -550,7 +550,7 @@ namespace Welnelio.Beauty.UI.Sales
                 {
                     // The print format follows the global print type: the small-ticket receipt or
                     // the full sales bill.
-                    if (Context.UsedPrintType == PrintType.SmallTicket)
+                    if (Context.UsedPrintType == PrintType.Ticket)
                     {
                         PrintSalesPackageBillRecipetReport();
                     }

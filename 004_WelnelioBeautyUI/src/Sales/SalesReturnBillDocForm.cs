@@ -530,7 +530,7 @@ namespace Welnelio.Beauty.UI.Sales
                 // type chooses between the receipt and the full slip.
                 if (_SalesReturnGatheringByAmountForm.Print)
                 {
-                    if(DataEntity.Context.UsedPrintType==PrintType.Recipet )
+                    if(DataEntity.Context.UsedPrintType==PrintType.Ticket )
                         PrintSalesReturnBillRecipetReport();
                     else
                         PrintSalesReturnBillReport();
