@@ -75,9 +75,9 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonMdiMergeStyle { Default, Always }
+    public enum RibbonMdiMergeStyle { Always }
 
-    public enum RibbonQuickAccessToolbarLocation { Default, Hidden }
+    public enum RibbonQuickAccessToolbarLocation { Hidden }
 
     public class RibbonForm : XtraForm
     {

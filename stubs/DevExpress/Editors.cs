@@ -13,15 +13,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter }
+    public enum ImageLocation { MiddleCenter }
 
-    public enum PopupFilterMode { Default, StartsWith, Contains }
+    public enum PopupFilterMode { StartsWith, Contains }
 
     public class BaseEdit : Control
     {
         internal enum Source { Code, Typed, Picked }
 
         object editValue;
+        bool typed;
         internal readonly RepositoryItem Item;
 
         internal BaseEdit(RepositoryItem item)
@@ -49,16 +50,24 @@ namespace DevExpress.XtraEditors
             editValue = value;
             if (source != Source.Typed) ShowValue();
             if (same) return;
+            typed |= source == Source.Typed;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             if (source == Source.Picked) WriteBindings();
         }
 
         internal static bool IsNull(object v) { return v == null || v is DBNull; }
 
+        // Pushes a value the user typed or picked into the bound data source.
         internal void WriteBindings()
         {
+            typed = false;
             foreach (Binding b in DataBindings)
                 if (b.PropertyName == "EditValue") b.WriteValue();
+        }
+
+        internal void WriteTyped()
+        {
+            if (typed) WriteBindings();
         }
 
         internal virtual void ShowValue() { }
@@ -99,8 +108,9 @@ namespace DevExpress.XtraEditors
                 OnTextChanged(e);
             };
             Box.Enter += (s, e) => ShowValue();
-            Box.Leave += (s, e) => { ShowValue(); WriteBindings(); };
+            Box.Leave += (s, e) => { ShowValue(); WriteTyped(); };
             Size = new Size(100, 21);
+            ShowValue();
         }
 
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)Item; } }
@@ -125,9 +135,18 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit() : base(new RepositoryItemMemoEdit())
         {
+            Box.AutoSize = false;
             Box.Multiline = true;
             Box.AcceptsReturn = true;
             Box.ScrollBars = ScrollBars.Vertical;
+            Box.Dock = DockStyle.None;
+        }
+
+        // Mono keeps a docked multiline TextBox one line high inside a plain Control, so the box is sized here.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Box.SetBounds(0, 0, ClientSize.Width, ClientSize.Height);
         }
 
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)Item; } }
@@ -163,10 +182,10 @@ namespace DevExpress.XtraEditors
                 shown = want;
                 foreach (var eb in want)
                 {
-                    var kind = eb;
-                    var b = new Button { Dock = DockStyle.Right, Width = 20, Text = eb.Image == null ? eb.Glyph : "", Image = eb.Image, FlatStyle = FlatStyle.Flat, TabStop = false };
-                    b.FlatAppearance.BorderSize = 0;
-                    b.Click += (s, e) => Press(kind);
+                    var button = eb;
+                    var b = new Button { Dock = DockStyle.Right, Width = 20, Image = eb.Image, TabStop = false };
+                    if (eb.Image == null) b.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, button.Glyph, Font, b.ClientRectangle, b.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    b.Click += (s, e) => Press(button);
                     buttons.Add(b);
                     Controls.Add(b);
                 }
@@ -251,6 +270,7 @@ namespace DevExpress.XtraEditors
                 CheckedChanged?.Invoke(this, EventArgs.Empty);
             };
             Size = new Size(75, 19);
+            ShowValue();
         }
 
         public RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)Item; } }

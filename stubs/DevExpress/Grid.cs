@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -120,7 +121,7 @@ namespace DevExpress.XtraGrid
         readonly List<Control> details = new List<Control>();
         object dataSource;
         BaseView mainView;
-        bool initializing;
+        bool initializing, useNavigator;
 
         public GridControl()
         {
@@ -151,7 +152,6 @@ namespace DevExpress.XtraGrid
 
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get { return useNavigator; } set { useNavigator = value; EmbeddedNavigator.Visible = value; } }
-        bool useNavigator;
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
@@ -178,7 +178,18 @@ namespace DevExpress.XtraGrid
                 details.Add(g);
                 Controls.Add(split);
                 Controls.Add(g);
-                ((GridView)node.LevelTemplate).Attach(g, new BindingSource(source, node.RelationName));
+                var master = (BindingSource)source;
+                var child = new BindingSource();
+                string relation = node.RelationName;
+                EventHandler sync = (s, e) =>
+                {
+                    var row = master.Current as DataRowView;
+                    child.DataSource = row != null && row.Row.Table.ChildRelations.Contains(relation) ? row.CreateChildView(relation) : null;
+                };
+                master.CurrentChanged += sync;
+                g.Disposed += (s, e) => master.CurrentChanged -= sync;
+                sync(null, null);
+                ((GridView)node.LevelTemplate).Attach(g, child);
             }
             EmbeddedNavigator.SendToBack();
             main.BringToFront();
@@ -198,11 +209,19 @@ namespace DevExpress.XtraGrid
         void Perform(NavigatorButtonType type)
         {
             if (main.DataSource == null || main.BindingContext == null) return;
-            var cm = (CurrencyManager)main.BindingContext[main.DataSource];
+            var provider = main.DataSource as ICurrencyManagerProvider;
+            var cm = provider != null ? provider.CurrencyManager : (CurrencyManager)main.BindingContext[main.DataSource];
             switch (type)
             {
                 case NavigatorButtonType.Append: main.EndEdit(); cm.AddNew(); break;
-                case NavigatorButtonType.Remove: if (cm.Position >= 0 && cm.Count > 0) { main.CancelEdit(); cm.RemoveAt(cm.Position); } break;
+                case NavigatorButtonType.Remove:
+                    if (cm.Position < 0 || cm.Count == 0) break;
+                    bool adds = main.AllowUserToAddRows;
+                    main.CancelEdit();
+                    main.AllowUserToAddRows = false;
+                    cm.RemoveAt(cm.Position);
+                    main.AllowUserToAddRows = adds;
+                    break;
                 case NavigatorButtonType.Edit: main.BeginEdit(true); break;
                 case NavigatorButtonType.EndEdit: main.EndEdit(); cm.EndCurrentEdit(); break;
                 case NavigatorButtonType.CancelEdit: main.CancelEdit(); cm.CancelCurrentEdit(); break;
@@ -238,7 +257,7 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum AutoFilterCondition { Default, Contains }
+    public enum AutoFilterCondition { Contains }
 
     public class OptionsColumn
     {
@@ -348,7 +367,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways }
+    public enum ShowButtonModeEnum { ShowAlways }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -378,7 +397,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { Default, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { RowFocus, RowFullFocus }
 
     public enum NewItemRowPosition { None, Bottom }
 
@@ -473,7 +492,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         // Binds a DataGridView to the source through this view's columns and hooks the view's events to it.
         internal void Attach(DataGridView g, object dataSource)
         {
+            var bs = source as BindingSource;
+            if (bs != null) { bs.DataSourceChanged -= Rebind; bs.DataMemberChanged -= Rebind; }
             source = dataSource;
+            bs = source as BindingSource;
+            if (bs != null) { bs.DataSourceChanged += Rebind; bs.DataMemberChanged += Rebind; }
             if (grid != g)
             {
                 grid = g;
@@ -498,6 +521,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             Refresh();
         }
 
+        // A BindingSource that gets a new data source (a DataSet instead of its type) is bound again.
+        void Rebind(object sender, EventArgs e)
+        {
+            if (grid == null) return;
+            grid.DataSource = null;
+            Refresh();
+        }
+
         internal override void Refresh()
         {
             if (grid == null || Initializing) return;
@@ -507,6 +538,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 PopulateColumns();
                 if (Columns.Count > 0) return;
             }
+            int current = grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex;
+            if (current >= 0) grid.CurrentCell = null;
             grid.Columns.Clear();
             foreach (var c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
             {
@@ -526,6 +559,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.MultiSelect = OptionsSelection.MultiSelect;
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
             if (grid.DataSource != source) grid.DataSource = source;
+            if (current >= 0 && current < grid.Rows.Count && grid.Columns.Count > 0) grid.CurrentCell = grid[0, current];
             if (GridControl != null && GridControl.MainView == this) GridControl.UpdateChrome();
         }
 

@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum TextEditStyles { Standard, DisableTextEditor }
 
-    public enum BestFitMode { None, BestFitResizePopup }
+    public enum BestFitMode { BestFitResizePopup }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
