@@ -109,6 +109,7 @@ namespace DevExpress.XtraEditors
             };
             Box.Enter += (s, e) => ShowValue();
             Box.Leave += (s, e) => { ShowValue(); WriteTyped(); };
+            Box.Validated += (s, e) => WriteTyped();
             Size = new Size(100, 21);
             ShowValue();
         }
