@@ -55,8 +55,16 @@ namespace DevExpress.Utils
         internal Keys Key { get; private set; }
     }
 
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer
     {
+    }
+
+    // Lets a form's .resx hold an (empty) image stream as text.
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) { return sourceType == typeof(string); }
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) { return new ImageCollectionStreamer(); }
     }
 
     public class Images

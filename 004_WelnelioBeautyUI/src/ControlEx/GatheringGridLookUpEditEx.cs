@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Repository;
-using Welnelio.Beauty.UI.Basic;
 using DevExpress.XtraGrid.Columns;
 
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Welnelio.Beauty.DataEntity;
-using Welnelio.Beauty.UI.DataEntityUILogic;
 using Welnelio.Beauty.UI.Main;
 namespace Welnelio.Beauty.UI.Info
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Welnelio.Beauty.Device;
 using Welnelio.Beauty.DataEntity;
 namespace Welnelio.Beauty.UI.Info
 {

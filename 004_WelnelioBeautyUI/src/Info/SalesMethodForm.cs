@@ -22,7 +22,7 @@ namespace Welnelio.Beauty.UI.Info
         {
             // Replaces the table from the constructor's initializer with the one returned by
             // BaseMode, then rebinds the grid to it.
-            _SalesMethodDT = this.BaseMode.GetSalesMethodData();
+            _SalesMethodDT = BaseMode.GetSalesMethodData();
             this._SalesMethodBindingSource.DataSource = _SalesMethodDT;
         }
 
@@ -60,7 +60,7 @@ namespace Welnelio.Beauty.UI.Info
         protected override string Save()
         {
             string errMessage = "";
-            SalesMethodDataSet.SalesMethodDataTable dataSource = this.BaseMode.UpdateSalesMethod(this._SalesMethodDT, out errMessage);
+            SalesMethodDataSet.SalesMethodDataTable dataSource = BaseMode.UpdateSalesMethod(this._SalesMethodDT, out errMessage);
             // An empty error message means the update succeeded; any other text is returned with a
             // prefix naming this screen.
             if (errMessage == "")

@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Welnelio.Beauty.UI.Main;
-using Welnelio.Beauty.Device;
-using Welnelio.Beauty.UI.Common;
 using Welnelio.Beauty.DataEntity;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Welnelio.Beauty.DataEntity;
-using Welnelio.Beauty.DataEntity.ServiceCommissionDataSetTableAdapters;
 using Welnelio.Beauty.UI.ControlEx;
 using Welnelio.Beauty.UI.Main;
 

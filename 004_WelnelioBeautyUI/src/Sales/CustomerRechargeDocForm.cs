@@ -438,7 +438,7 @@ namespace Welnelio.Beauty.UI.Sales
                 ShowWarning("验证不通过：数据已经修改，请先保存数据。");
                 return;
             }
-            Report.Sales.SalesReportPrint.PrintRechargeReport(_SalesPackageBillMode.SalesPackageBillDS);
+            Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintRechargeReport(_SalesPackageBillMode.SalesPackageBillDS);
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
@@ -457,7 +457,7 @@ namespace Welnelio.Beauty.UI.Sales
                 ShowWarning("验证不通过：数据已经修改，请先保存数据。");
                 return;
             }
-            Report.Sales.SalesReportPrint.PrintRechargeRecipetReport(_SalesPackageBillMode.SalesPackageBillDS);
+            Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintRechargeRecipetReport(_SalesPackageBillMode.SalesPackageBillDS);
         }
     }
 }

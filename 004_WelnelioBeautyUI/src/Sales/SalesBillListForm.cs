@@ -8,8 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Beauty.DataEntity;
 using Welnelio.Beauty.UI.ControlEx;
-using Welnelio.Beauty.UI.Products;
-using Welnelio.Beauty.UI.Services;
 
 namespace Welnelio.Beauty.UI.Sales
 {
@@ -149,7 +147,7 @@ namespace Welnelio.Beauty.UI.Sales
         protected override void New()
         {
             // An ID of 0 with New mode opens a blank bill.
-            SalesBillDocForm form = new SalesBillDocForm(0, Main.DocEditMode.New);
+            SalesBillDocForm form = new SalesBillDocForm(0, Main.DocEditMode.New, null);
             form.MdiParent = this.MdiParent;
             form.Show();
         }
@@ -161,7 +159,7 @@ namespace Welnelio.Beauty.UI.Sales
             DataRowView rowView = (DataRowView)this._SalesBillBindingSource.Current;
             int salesBillID = (int)rowView["SalesBillID"];
 
-            SalesBillDocForm form = new SalesBillDocForm(salesBillID, Main.DocEditMode.Edit);
+            SalesBillDocForm form = new SalesBillDocForm(salesBillID, Main.DocEditMode.Edit, null);
             form.MdiParent = this.MdiParent;
             form.Show();
 

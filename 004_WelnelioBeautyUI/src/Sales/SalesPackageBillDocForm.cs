@@ -598,7 +598,7 @@ namespace Welnelio.Beauty.UI.Sales
                 this.ShowWarning("验证不通过：数据已经修改，请先保存数据。");
                 return;
             }
-            Report.Sales.SalesReportPrint.PrintSalesPackageBillReport(_SalesPackageBillMode.SalesPackageBillDS);
+            Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintSalesPackageBillReport(_SalesPackageBillMode.SalesPackageBillDS);
         }
 
         private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -613,7 +613,7 @@ namespace Welnelio.Beauty.UI.Sales
                 this.ShowWarning("验证不通过：数据已经修改，请先保存数据。");
                 return;
             }
-            Report.Sales.SalesReportPrint.PrintSalesPackageBillRecipetReport(_SalesPackageBillMode.SalesPackageBillDS);
+            Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintSalesPackageBillRecipetReport(_SalesPackageBillMode.SalesPackageBillDS);
         }
     }
 }

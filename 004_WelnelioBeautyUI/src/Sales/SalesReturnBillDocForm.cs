@@ -597,7 +597,7 @@ namespace Welnelio.Beauty.UI.Sales
             }
             else
             {
-                Report.Sales.SalesReportPrint.PrintSalesReturnBillReport(_SalesReturnBillMode.SalesReturnBillDS);
+                Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintSalesReturnBillReport(_SalesReturnBillMode.SalesReturnBillDS);
             }
         }
 
@@ -615,7 +615,7 @@ namespace Welnelio.Beauty.UI.Sales
             }
             else
             {
-                Report.Sales.SalesReportPrint.PrintSalesReturnBillRecipetReport(_SalesReturnBillMode.SalesReturnBillDS);
+                Welnelio.Beauty.Report.Sales.SalesReportPrint.PrintSalesReturnBillRecipetReport(_SalesReturnBillMode.SalesReturnBillDS);
             }
         }
 

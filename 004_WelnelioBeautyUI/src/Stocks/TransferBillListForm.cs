@@ -10,10 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using Welnelio.Beauty.UI.ControlEx;
-using Welnelio.Beauty.UI.Sev;
 using Welnelio.Beauty.UI.Main;
 using Welnelio.Beauty.DataEntity;
-using Welnelio.Beauty.DataEntity.DataSetTableAdapters;
 
 
 namespace Welnelio.Beauty.UI.Stocks

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace Welnelio.Beauty.UI
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点：登录成功后打开主窗体
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            using (Main.LoginForm loginForm = new Main.LoginForm())
+            {
+                if (loginForm.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+            Application.Run(new Main.MainForm());
+        }
+    }
+}
