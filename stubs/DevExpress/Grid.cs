@@ -167,6 +167,11 @@ namespace DevExpress.XtraGrid
             var nodes = LevelTree.Nodes.Where(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName)).ToList();
             if (nodes.Count > 0 && source != null && !(source is BindingSource)) source = new BindingSource(source, null);
             view.Attach(main, source);
+            // Mono's BindingSource over a relation does not follow its parent's current row: re-set its DataMember when the parent moves.
+            if (followed != null) followed.CurrentChanged -= FollowParent;
+            var related = source as BindingSource;
+            followed = related != null && !string.IsNullOrEmpty(related.DataMember) ? related.DataSource as BindingSource : null;
+            if (followed != null) followed.CurrentChanged += FollowParent;
             foreach (var node in nodes)
             {
                 if (source == null) break;
@@ -194,6 +199,16 @@ namespace DevExpress.XtraGrid
             EmbeddedNavigator.SendToBack();
             main.BringToFront();
             UpdateChrome();
+        }
+
+        BindingSource followed;
+
+        void FollowParent(object sender, EventArgs e)
+        {
+            var related = (BindingSource)dataSource;
+            var member = related.DataMember;
+            related.DataMember = "";
+            related.DataMember = member;
         }
 
         internal void UpdateChrome()
