@@ -88,6 +88,14 @@ namespace DevExpress.XtraReports.UI
     public class DetailBand : Band { }
     public class ReportFooterBand : Band { }
 
+    // A detail report over a child table ("Table.Relation"): its own bands, printed after each row of the master detail.
+    public class DetailReportBand : Band
+    {
+        public BandCollection Bands { get; } = new BandCollection();
+        public string DataMember { get; set; }
+        public int Level { get; set; }
+    }
+
     public class BandCollection : List<Band>
     {
     }
@@ -229,8 +237,21 @@ namespace DevExpress.XtraReports.UI
             foreach (var band in Bands.Where(b => b is ReportHeaderBand || b is PageHeaderBand)) place(band, null);
             var detail = withData ? DetailTable() : null;
             var rows = detail == null ? new DataRow[] { null } : detail.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
-            foreach (var band in Bands.OfType<DetailBand>())
-                foreach (var row in rows) place(band, row);
+            foreach (var row in rows)
+            {
+                foreach (var band in Bands.OfType<DetailBand>()) place(band, row);
+                foreach (var sub in Bands.OfType<DetailReportBand>().OrderBy(x => x.Level))
+                {
+                    var rel = (sub.DataMember ?? "").Split('.').Last();
+                    var t = withData ? TableOf(sub.DataMember) : null;
+                    var kids = t == null ? new DataRow[] { null } : row != null && row.Table.ChildRelations.Contains(rel) ? row.GetChildRows(rel)
+                        : t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+                    if (kids.Length == 0) continue;
+                    foreach (var band in sub.Bands.OfType<ReportHeaderBand>()) place(band, null);
+                    foreach (var band in sub.Bands.OfType<DetailBand>()) foreach (var kid in kids) place(band, kid);
+                    foreach (var band in sub.Bands.OfType<ReportFooterBand>()) place(band, null);
+                }
+            }
             foreach (var band in Bands.OfType<ReportFooterBand>()) place(band, null);
             return pages;
         }
