@@ -110,15 +110,15 @@ namespace Welnelio.Beauty.Server
         {
             string number = Str(Find(Card, id)?["CustomerCardNumber"]);
             string err = Del(Card, id, "CustomerCardOperation");
-            if (err == "") Log(branchID, userId, id, "删除", number, "");
+            if (err == "") Log(branchID, userId, id, "Delete", number, "");
             return err;
         }
 
         public string UpdateCardNumberByCardID(int branchID, int userID, int id, string newCardNumber, string oldCardNumber, string icCard)
         {
             if (All(Card).Any(r => Eq(r["CustomerCardNumber"], newCardNumber) && !Eq(r["CustomerCardID"], id))) return "卡号" + newCardNumber + "已经存在";
-            if (icCard != null) Change(branchID, userID, id, "ICCardNumber", icCard, "IC卡号", null, icCard);
-            return Change(branchID, userID, id, "CustomerCardNumber", newCardNumber, "卡号", oldCardNumber, newCardNumber);
+            if (icCard != null) Change(branchID, userID, id, "ICCardNumber", icCard, "ICCardNumber", Find(Card, id)?["ICCardNumber"], icCard);
+            return Change(branchID, userID, id, "CustomerCardNumber", newCardNumber, "CustomerCardNumber", oldCardNumber, newCardNumber);
         }
 
         /// <summary>New level: the card also takes the level's discounts.</summary>
@@ -128,19 +128,19 @@ namespace Welnelio.Beauty.Server
             if (level == null || card == null) return "没有找到该会员卡或卡级别";
             card["ServiceDiscount"] = level["ServiceDiscount"];
             card["ProductDiscount"] = level["ProductDiscount"];
-            return Change(branchID, userID, id, "CustomerCardLevelID", levelID, "卡级别", oldLevelName, newLevelName);
+            return Change(branchID, userID, id, "CustomerCardLevelID", levelID, "CustomerCardLevelID", oldLevelName, newLevelName);
         }
 
         public string UpdateCardStatusCodeByCardID(int branchID, int userID, int id, CustomerCardStatusCode code, string oldName, string newName) =>
-            Change(branchID, userID, id, "CustomerCardStatusCode", code.ToString(), "卡状态", oldName, newName);
+            Change(branchID, userID, id, "CustomerCardStatusCode", code.ToString(), "CustomerCardStatusCode", oldName, newName);
 
         public string UpdateExpirationDateByCardID(int branchID, int userID, int id, DateTime? newDate, DateTime? oldDate) =>
-            Change(branchID, userID, id, "ExpirationDate", newDate, "有效期", oldDate?.ToString("yyyy-MM-dd"), newDate?.ToString("yyyy-MM-dd"));
+            Change(branchID, userID, id, "ExpirationDate", newDate, "ExpirationDate", oldDate?.ToString("yyyy-MM-dd"), newDate?.ToString("yyyy-MM-dd"));
 
         public string UpdatePasswordByCardID(int branchID, int userID, int id, string password) =>
-            Change(branchID, userID, id, "Password", password ?? "", "密码", "******", "******");
+            Change(branchID, userID, id, "Password", password ?? "", "Password", "******", "******");
 
-        /// <summary>Changes one field of a card and logs the operation.</summary>
+        /// <summary>Changes one field of a card and logs the operation (OperationType = the column changed).</summary>
         static string Change(int branchID, int userID, int id, string col, object value, string operation, object oldValue, object newValue)
         {
             string err = Set(Card, id, col, value);
@@ -251,7 +251,13 @@ namespace Welnelio.Beauty.Server
             {
                 DataRow r = Add(res, p);
                 string type = Str(p["BillTypeCode"]);
-                DataRow bill = SalesBills.Contains(type) ? Find(type, p["BillID"]) : null;
+                object id = p["BillID"];
+                if (type == "GatheringBill" && Find(type, id) is DataRow g)
+                {
+                    type = Str(g["BillTypeCode"]);
+                    id = g["BillID"];
+                }
+                DataRow bill = SalesBills.Contains(type) ? Find(type, id) : null;
                 if (bill == null) continue;
                 r["BillNumber"] = bill[type + "Number"];
                 foreach (string c in cols.Skip(1)) r[c] = bill[c];

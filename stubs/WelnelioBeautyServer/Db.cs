@@ -439,9 +439,19 @@ namespace Welnelio.Beauty.Server
             DataTable t = r.Table;
             foreach (object[] p in criterion ?? new object[0][])
             {
-                if (p == null || p.Length < 2 || !(p[0] is string name) || p[1] == null || p[1] is DBNull || Str(p[1]) == "") continue;
+                if (p == null || p.Length < 2 || !(p[0] is string name) || p[1] == null || p[1] is DBNull) continue;
                 object v = p[1];
                 string date = DateCol(t);
+                switch (name)
+                {
+                    case "ServiceCharge":
+                        if (t.Columns.Contains("AdvServiceCharge") && r.IsNull("ServiceCharge") && r.IsNull("AdvServiceCharge")) return false;
+                        continue;
+                    case "Commission":
+                        if (t.Columns.Contains("CommissionTypeCode") && r.IsNull("CommissionTypeCode")) return false;
+                        continue;
+                }
+                if (Str(v) == "") continue;
                 switch (name)
                 {
                     case "From":
@@ -460,12 +470,6 @@ namespace Welnelio.Beauty.Server
                         continue;
                     case "Expiration":
                         if (Convert.ToBoolean(v, Inv) && !(Date(r, "ExpirationDate") < DateTime.Today)) return false;
-                        continue;
-                    case "ServiceCharge":
-                        if (t.Columns.Contains("AdvServiceCharge") && r.IsNull("ServiceCharge") && r.IsNull("AdvServiceCharge")) return false;
-                        continue;
-                    case "Commission":
-                        if (t.Columns.Contains("CommissionTypeCode") && r.IsNull("CommissionTypeCode")) return false;
                         continue;
                 }
                 if (name == "BillNumber" && !t.Columns.Contains(name)) name = t.TableName + "Number";
@@ -492,12 +496,12 @@ namespace Welnelio.Beauty.Server
             return res;
         }
 
-        /// <summary>Whether another table (not a child that would go with it) holds this ID in a column of the same name.</summary>
+        /// <summary>Whether another table (not a child that would go with it) holds this ID in a column named like the key (BranchID, ToBranchID, ...).</summary>
         static bool Used(string table, object id, string[] ignore)
         {
             string key = Keys[table];
-            return S.Tables.Cast<DataTable>().Any(t => t.TableName != table && !ignore.Contains(t.TableName) && t.Columns.Contains(key)
-                && !Links.Any(l => l[0] == table && l[2] == t.TableName) && t.Rows.Cast<DataRow>().Any(r => Eq(r[key], id)));
+            return S.Tables.Cast<DataTable>().Where(t => t.TableName != table && !ignore.Contains(t.TableName) && !Links.Any(l => l[0] == table && l[2] == t.TableName))
+                .Any(t => t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith(key)).Any(c => t.Rows.Cast<DataRow>().Any(r => Eq(r[c], id))));
         }
 
         /// <summary>Deletes a master-data row that nothing refers to.</summary>

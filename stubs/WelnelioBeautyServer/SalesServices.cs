@@ -193,7 +193,6 @@ namespace Welnelio.Beauty.Server
             if (h == null) return "没有结算数据";
             if (bill == null) return "没有找到要结算的单据";
             decimal total = Settled(h), unpaid = UnPaid(type, bill);
-            if (total == 0 && pointUsed == 0) return "结算金额不能为0";
             if (Math.Abs(total) > Math.Abs(unpaid)) return "结算金额超过未付金额";
             object card = h.IsNull("CustomerCardID") ? bill["CustomerCardID"] : h["CustomerCardID"];
             decimal cardAmount = Dec(h["CustomerCardAmount"]);
