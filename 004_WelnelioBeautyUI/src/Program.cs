@@ -11,6 +11,8 @@ namespace Welnelio.Beauty.UI
         [STAThread]
         static void Main()
         {
+            // 服务器调用在界面线程上同步执行（Mono的WinForms同步上下文会让WCF调用等待超时）
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             using (Main.LoginForm loginForm = new Main.LoginForm())

@@ -669,8 +669,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (row >= grid.Rows.Count) return;
             grid.CurrentCell = grid[column, row];
             if (grid.Rows[row].IsNewRow) grid.NotifyCurrentCellDirty(true);
-            grid[column, grid.CurrentCell.RowIndex].Value = value ?? DBNull.Value;
-            grid.InvalidateRow(grid.CurrentCell.RowIndex);
+            grid[column, row].Value = value ?? DBNull.Value;
+            grid.InvalidateRow(row);
         }
 
         public void BestFitColumns()

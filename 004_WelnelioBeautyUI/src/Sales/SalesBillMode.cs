@@ -374,7 +374,8 @@ namespace Welnelio.Beauty.UI.Sales
                     CustomerCardDataSet.CustomerCardRow card = cardDT[0];
                     foreach (string column in new string[] { "CustomerCardNumber", "CustomerCardLevelName", "ServiceDiscount", "ProductDiscount", "Balance", "CustomerID", "CustomerNumber", "CustomerName", "Mobile", "Phone" })
                     {
-                        if (row.Table.Columns.Contains(column))
+                        // 只读的列（如余额）由服务器计算
+                        if (row.Table.Columns.Contains(column) && !row.Table.Columns[column].ReadOnly)
                             row[column] = card[column];
                     }
                     foreach (string column in new string[] { "ServiceDiscount", "ProductDiscount" })
@@ -491,7 +492,8 @@ namespace Welnelio.Beauty.UI.Sales
         {
             header["Amount"] = amount;
             header["OriginalAmount"] = originalAmount;
-            header["UnPaidAmount"] = amount - ToDecimal(header["PaidAmount"]);
+            if (!header.Table.Columns["UnPaidAmount"].ReadOnly)
+                header["UnPaidAmount"] = amount - ToDecimal(header["PaidAmount"]);
             header.EndEdit();
         }
 

@@ -85,6 +85,19 @@ namespace Welnelio.Beauty.UI.Sales
         }
 
         /// <summary>
+        /// 增加退回批号，数量取该行还没有分配批号的数量，不超过批号库存
+        /// </summary>
+        public void NewBatchQtyRow(int SalesReturnProductItemID, string BatchNumber, DateTime? ExpirationDate, DateTime? ProductionDate, decimal StockQty)
+        {
+            SalesReturnBillDataSet.SalesReturnBatchQtyRow row = _SalesReturnBillDS.SalesReturnBatchQty.NewSalesReturnBatchQtyRow();
+            SalesReturnBillDataSet.SalesReturnProductItemRow itemRow = _SalesReturnBillDS.SalesReturnProductItem.FindBySalesReturnProductItemID(SalesReturnProductItemID);
+            row.SalesReturnProductItemID = SalesReturnProductItemID;
+            row.BranchID = HeaderRow.BranchID;
+            SalesBillMode.SetBatch(row, itemRow, itemRow.GetSalesReturnBatchQtyRows(), BatchNumber, ExpirationDate, ProductionDate, StockQty);
+            _SalesReturnBillDS.SalesReturnBatchQty.AddSalesReturnBatchQtyRow(row);
+        }
+
+        /// <summary>
         /// 导入消费单：服务、产品、批号和提成全部带入，数量可以改小
         /// </summary>
         public void ImportSalesBill(int SalesBillID)

@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using Welnelio.Beauty.DataEntity;
+using Welnelio.Beauty.UI.Customers;
+using Welnelio.Beauty.UI.Sales;
+using Xunit;
+
+namespace Welnelio.Beauty.Tests.Modes
+{
+    [Collection("Server")]
+    public class SalesTests
+    {
+        /// <summary>
+        /// A consumption bill for a card holder with one service line and one product line, priced by the Mode.
+        /// </summary>
+        private static SalesBillMode NewBill(int customerCardID, int serviceID, int productID)
+        {
+            SalesBillMode mode = new SalesBillMode();
+            mode.NewSalesBillRow();
+            mode.HeaderRow.CustomerCardID = customerCardID;
+            mode.HeaderRow.EndEdit();
+            SalesBillDataSet.SalesServiceItemRow service = mode.SalesBillDS.SalesServiceItem.NewSalesServiceItemRow();
+            service.SalesBillID = mode.HeaderRow.SalesBillID;
+            mode.SalesBillDS.SalesServiceItem.AddSalesServiceItemRow(service);
+            service.ServiceID = serviceID;
+            service.EndEdit();
+            SalesBillDataSet.SalesProductItemRow product = mode.SalesBillDS.SalesProductItem.NewSalesProductItemRow();
+            product.SalesBillID = mode.HeaderRow.SalesBillID;
+            mode.SalesBillDS.SalesProductItem.AddSalesProductItemRow(product);
+            product.ProductID = productID;
+            product.Qty = 2;
+            product.EndEdit();
+            return mode;
+        }
+
+        [Fact]
+        public void ConsumptionBill_SavedWithServiceAndProductLines_IsFoundBySearch()
+        {
+            SalesBillMode mode = NewBill(TestData.NewCard(1), TestData.NewService(100), TestData.NewProduct(30));
+
+            Assert.Equal("", mode.Update());
+
+            Assert.True(mode.HeaderRow.SalesBillID > 0);
+            DataTable found = SalesBillMode.Search(new object[][] { new object[] { "SalesBillNumber", mode.HeaderRow.SalesBillNumber } });
+            Assert.Equal(160m, (decimal)Assert.Single(found.Select())["Amount"]);
+            SalesBillDataSet saved = SalesBillMode.GetSalesBillByBillID(mode.HeaderRow.SalesBillID);
+            Assert.False(Assert.Single(saved.SalesServiceItem).IsServiceItemNameNull());
+            Assert.Equal(2m, Assert.Single(saved.SalesProductItem).Qty);
+        }
+
+        [Fact]
+        public void ServiceLine_TakesTheCardLevelDiscount()
+        {
+            SalesBillMode mode = NewBill(TestData.NewCard(0.8m), TestData.NewService(100), TestData.NewProduct(30));
+
+            SalesBillDataSet.SalesServiceItemRow service = mode.SalesBillDS.SalesServiceItem[0];
+            Assert.Equal(80m, service.Price);
+            Assert.Equal(100m, service.OriginaAmount);
+            Assert.Equal(140m, mode.HeaderRow.Amount);
+            Assert.Equal(160m, mode.HeaderRow.OriginalAmount);
+        }
+
+        [Fact]
+        public void NextBillNumber_FollowsTheLastSaved()
+        {
+            SalesBillMode first = NewBill(TestData.NewCard(1), TestData.NewService(10), TestData.NewProduct(10));
+            Assert.Equal("", first.Update());
+
+            SalesBillMode second = new SalesBillMode();
+            second.NewSalesBillRow();
+
+            Assert.Equal(long.Parse(first.HeaderRow.SalesBillNumber.Substring(2)) + 1, long.Parse(second.HeaderRow.SalesBillNumber.Substring(2)));
+        }
+
+        [Fact]
+        public void TopUp_PaidInFull_RaisesTheCardBalanceByRechargeAndBonus()
+        {
+            int card = TestData.NewCard(1);
+
+            TestData.TopUp(card, 100, 20);
+
+            Assert.Equal(120m, TestData.Balance(card));
+        }
+
+        [Fact]
+        public void SettlingByCard_LowersTheBalance_AndNoMoreThanTheBalanceIsTaken()
+        {
+            int card = TestData.NewCard(1);
+            TestData.TopUp(card, 100, 20);
+            SalesBillMode bill = NewBill(card, TestData.NewService(100), TestData.NewProduct(30));
+            bill.Update();
+
+            Assert.NotEqual("", TestData.Settle(bill.HeaderRow.SalesBillID, BillTypeCode.SalesBill, 1, "会员卡", 130, card));
+            Assert.Equal("", TestData.Settle(bill.HeaderRow.SalesBillID, BillTypeCode.SalesBill, 1, "会员卡", 60, card));
+
+            Assert.Equal(60m, TestData.Balance(card));
+            bill.GetDataBySalesBillID(bill.HeaderRow.SalesBillID);
+            Assert.Equal(100m, bill.HeaderRow.UnPaidAmount);
+            Assert.NotEqual("", SalesBillMode.Delete(bill.HeaderRow.SalesBillID));
+        }
+
+        [Fact]
+        public void RefundOfAConsumptionBill_SettledToTheCard_RaisesTheBalance()
+        {
+            int card = TestData.NewCard(1);
+            SalesBillMode bill = NewBill(card, TestData.NewService(100), TestData.NewProduct(30));
+            bill.Update();
+            TestData.Settle(bill.HeaderRow.SalesBillID, BillTypeCode.SalesBill, 1, "现金", 160, -1);
+            SalesReturnBillMode refund = new SalesReturnBillMode();
+            refund.NewSalesReturnBillRow();
+            refund.ImportSalesBill(bill.HeaderRow.SalesBillID);
+            refund.SalesReturnBillDS.SalesReturnProductItem[0].Qty = 1;
+            refund.SalesReturnBillDS.SalesReturnProductItem[0].EndEdit();
+            Assert.Equal(130m, refund.HeaderRow.Amount);
+            Assert.Equal("", refund.Update());
+
+            Assert.Equal("", TestData.Settle(refund.HeaderRow.SalesReturnBillID, BillTypeCode.SalesReturnBill, -1, "会员卡", 130, card));
+
+            Assert.Equal(130m, TestData.Balance(card));
+        }
+    }
+}
