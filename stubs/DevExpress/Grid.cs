@@ -9,6 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -136,7 +137,20 @@ namespace DevExpress.XtraGrid
             Size = new Size(400, 200);
         }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
+        public object DataSource { get { return dataSource; } set { dataSource = value; Hook(); Bind(); } }
+
+        // Watches the bound BindingSource from the start (designers set its relation name before its data source).
+        void Hook()
+        {
+            var related = dataSource as BindingSource;
+            if (related == hooked) return;
+            if (hooked != null) { hooked.DataSourceChanged -= Follow; hooked.DataMemberChanged -= Follow; }
+            hooked = related;
+            if (related == null) return;
+            related.DataSourceChanged += Follow;
+            related.DataMemberChanged += Follow;
+            if (!string.IsNullOrEmpty(related.DataMember)) relation = related.DataMember;
+        }
 
         public BaseView MainView
         {
@@ -167,11 +181,10 @@ namespace DevExpress.XtraGrid
             var nodes = LevelTree.Nodes.Where(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName)).ToList();
             if (nodes.Count > 0 && source != null && !(source is BindingSource)) source = new BindingSource(source, null);
             view.Attach(main, source);
-            // Mono's BindingSource over a relation does not follow its parent's current row: re-set its DataMember when the parent moves.
-            if (followed != null) followed.CurrentChanged -= FollowParent;
-            var related = source as BindingSource;
-            followed = related != null && !string.IsNullOrEmpty(related.DataMember) ? related.DataSource as BindingSource : null;
-            if (followed != null) followed.CurrentChanged += FollowParent;
+            // Mono's BindingSource cannot follow a relation through another BindingSource (it lists the parent's rows, its
+            // position runs out of step with its list and it ignores the parent's current row): such a source gets the
+            // child view of the parent's current row instead, renewed whenever the parent moves or gets new data.
+            Follow(null, null);
             foreach (var node in nodes)
             {
                 if (source == null) break;
@@ -201,14 +214,34 @@ namespace DevExpress.XtraGrid
             UpdateChrome();
         }
 
-        BindingSource followed;
+        BindingSource hooked, followed;
+        string relation;
+
+        // Mono also drops the relation name when the data source is set after it, so the name is kept when it is set.
+        void Follow(object sender, EventArgs e)
+        {
+            var related = dataSource as BindingSource;
+            if (related == null) return;
+            if (!string.IsNullOrEmpty(related.DataMember)) relation = related.DataMember;
+            var parent = related.DataSource as BindingSource;
+            // Mono keeps the old parent's hook after the data source changes: take it off.
+            var hook = typeof(BindingSource).GetMethod("OnParentCurrencyManagerChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (hook != null && (parent ?? followed) != null)
+                ((ICurrencyManagerProvider)(parent ?? followed)).CurrencyManager.MetaDataChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), related, hook);
+            if (parent == null || relation == null) return;
+            if (followed != null) { followed.CurrentChanged -= FollowParent; followed.DataSourceChanged -= FollowParent; }
+            followed = parent;
+            related.DataSource = null;
+            related.DataMember = "";
+            followed.CurrentChanged += FollowParent;
+            followed.DataSourceChanged += FollowParent;
+            FollowParent(null, null);
+        }
 
         void FollowParent(object sender, EventArgs e)
         {
-            var related = (BindingSource)dataSource;
-            var member = related.DataMember;
-            related.DataMember = "";
-            related.DataMember = member;
+            var row = followed.Position >= 0 && followed.Position < followed.Count ? followed[followed.Position] as DataRowView : null;
+            ((BindingSource)dataSource).DataSource = row != null && row.Row.Table.ChildRelations.Contains(relation) ? row.CreateChildView(relation) : null;
         }
 
         internal void UpdateChrome()
