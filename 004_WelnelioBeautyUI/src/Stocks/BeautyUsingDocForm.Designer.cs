@@ -192,16 +192,6 @@ namespace Welnelio.Beauty.UI.Stocks
             this.layoutControlItem4.Text = "备注";
             this.layoutControlItem4.TextSize = new System.Drawing.Size(70, 14);
             // 
-            // _MainBindingSource
-            // 
-            this._MainBindingSource.DataMember = "BeautyUsing";
-            this._MainBindingSource.DataSource = typeof(Welnelio.Beauty.DataEntity.BeautyUsingDataSet);
-            // 
-            // ItemBindingSource
-            // 
-            this.ItemBindingSource.DataMember = "FK_BeautyUsing_BeautyUsingItem";
-            this.ItemBindingSource.DataSource = this._MainBindingSource;
-            // 
             // xtraTabPage1
             // 
             this.xtraTabPage1.Controls.Add(this._ItemGridControlEx);
@@ -280,6 +270,16 @@ namespace Welnelio.Beauty.UI.Stocks
             this.colRemark.Visible = true;
             this.colRemark.VisibleIndex = 4;
             this.colRemark.Width = 160;
+            // 
+            // _MainBindingSource
+            // 
+            this._MainBindingSource.DataMember = "BeautyUsing";
+            this._MainBindingSource.DataSource = typeof(Welnelio.Beauty.DataEntity.BeautyUsingDataSet);
+            // 
+            // ItemBindingSource
+            // 
+            this.ItemBindingSource.DataMember = "FK_BeautyUsing_BeautyUsingItem";
+            this.ItemBindingSource.DataSource = this._MainBindingSource;
             // 
             // dxErrorProvider1
             // 

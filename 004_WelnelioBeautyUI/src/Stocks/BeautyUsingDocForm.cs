@@ -90,19 +90,35 @@ namespace Welnelio.Beauty.UI.Stocks
             e.Row["UnitName"] = Product["LocalUnitName"];
         }
 
+        /// <summary>
+        /// 提交表格正在编辑的行；还没有选产品的新行放弃
+        /// </summary>
+        private void EndItemEdit()
+        {
+            DataRowView Row = ItemBindingSource.Current as DataRowView;
+            if (Row != null && Row.IsNew && Row["ProductID"] == DBNull.Value)
+                ItemBindingSource.CancelEdit();
+            else
+                ItemBindingSource.EndEdit();
+        }
+
         protected override bool ValidateData()
         {
             _MainBindingSource.EndEdit();
-            ItemBindingSource.EndEdit();
+            EndItemEdit();
             BeautyUsingDataSet.BeautyUsingItemDataTable ItemDT = _BeautyUsingDS.BeautyUsingItem;
             HeaderRow.ClearErrors();
             if (HeaderRow.IsBillDateNull())
                 return Warn(HeaderRow, _BeautyUsingDS.BeautyUsing.BillDateColumn, "验证不通过：要求选择【领料日期】。");
             int Count = 0;
-            foreach (BeautyUsingDataSet.BeautyUsingItemRow Item in ItemDT)
+            foreach (BeautyUsingDataSet.BeautyUsingItemRow Item in ItemDT.Select())
             {
-                if (Item.RowState == DataRowState.Deleted)
+                // 表格新行留下的空行不保存
+                if (Item.IsProductIDNull() && Item.IsQtyNull())
+                {
+                    Item.Delete();
                     continue;
+                }
                 Count++;
                 Item.ClearErrors();
                 if (Item.IsProductIDNull())
@@ -155,7 +171,7 @@ namespace Welnelio.Beauty.UI.Stocks
         protected override bool IsDataChanged()
         {
             _MainBindingSource.EndEdit();
-            ItemBindingSource.EndEdit();
+            EndItemEdit();
             return Common.HasChangesReally(_BeautyUsingDS);
         }
     }

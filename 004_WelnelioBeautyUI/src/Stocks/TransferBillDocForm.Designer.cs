@@ -246,16 +246,6 @@ namespace Welnelio.Beauty.UI.Stocks
             this.layoutControlItem6.Text = "备注";
             this.layoutControlItem6.TextSize = new System.Drawing.Size(70, 14);
             // 
-            // _MainBindingSource
-            // 
-            this._MainBindingSource.DataMember = "TransferBill";
-            this._MainBindingSource.DataSource = typeof(Welnelio.Beauty.DataEntity.TransferBillDataSet);
-            // 
-            // ItemBindingSource
-            // 
-            this.ItemBindingSource.DataMember = "FK_TransferBill_TransferItem";
-            this.ItemBindingSource.DataSource = this._MainBindingSource;
-            // 
             // xtraTabPage1
             // 
             this.xtraTabPage1.Controls.Add(this._ItemGridControlEx);
@@ -358,6 +348,16 @@ namespace Welnelio.Beauty.UI.Stocks
             this._BatchItemButtonEdit.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this._BatchItemButtonEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this._BatchItemButtonEdit_ButtonClick);
             this._BatchItemButtonEdit.Name = "_BatchItemButtonEdit";
+            // 
+            // _MainBindingSource
+            // 
+            this._MainBindingSource.DataMember = "TransferBill";
+            this._MainBindingSource.DataSource = typeof(Welnelio.Beauty.DataEntity.TransferBillDataSet);
+            // 
+            // ItemBindingSource
+            // 
+            this.ItemBindingSource.DataMember = "FK_TransferBill_TransferItem";
+            this.ItemBindingSource.DataSource = this._MainBindingSource;
             // 
             // dxErrorProvider1
             // 

@@ -90,17 +90,29 @@ namespace Welnelio.Beauty.UI.Stocks
                 return;
             }
             // 新行先提交，批号才能挂到这一行
-            ItemBindingSource.EndEdit();
+            EndItemEdit();
             TransferBillBatchQtyForm Form = new TransferBillBatchQtyForm((int)Row["TransferItemID"], _TransferBillMode, (int)Row["ProductID"]);
             Form._BindingSource.DataSource = ItemBindingSource;
             Form._BindingSource.DataMember = "FK_TransferItem_TransferBatchQty";
             Form.ShowDialog();
         }
 
+        /// <summary>
+        /// 提交表格正在编辑的行；还没有选产品的新行放弃
+        /// </summary>
+        private void EndItemEdit()
+        {
+            DataRowView Row = ItemBindingSource.Current as DataRowView;
+            if (Row != null && Row.IsNew && Row["ProductID"] == DBNull.Value)
+                ItemBindingSource.CancelEdit();
+            else
+                ItemBindingSource.EndEdit();
+        }
+
         protected override bool ValidateData()
         {
             _MainBindingSource.EndEdit();
-            ItemBindingSource.EndEdit();
+            EndItemEdit();
             TransferBillDataSet DS = _TransferBillMode.TransferBillDS;
             TransferBillDataSet.TransferBillRow Row = _TransferBillMode.HeaderRow;
             Row.ClearErrors();
@@ -121,10 +133,14 @@ namespace Welnelio.Beauty.UI.Stocks
                 return Warn(Row, DS.TransferBill.ToBranchIDColumn, "验证不通过：【调入门店】不能和【调出门店】相同。");
 
             int Count = 0;
-            foreach (TransferBillDataSet.TransferItemRow Item in DS.TransferItem)
+            foreach (TransferBillDataSet.TransferItemRow Item in DS.TransferItem.Select())
             {
-                if (Item.RowState == DataRowState.Deleted)
+                // 表格新行留下的空行不保存
+                if (Item.IsProductIDNull() && Item.IsQtyNull())
+                {
+                    Item.Delete();
                     continue;
+                }
                 Count++;
                 Item.ClearErrors();
                 if (Item.IsProductIDNull())
@@ -179,7 +195,7 @@ namespace Welnelio.Beauty.UI.Stocks
         protected override bool IsDataChanged()
         {
             _MainBindingSource.EndEdit();
-            ItemBindingSource.EndEdit();
+            EndItemEdit();
             return Common.HasChangesReally(_TransferBillMode.TransferBillDS);
         }
     }
