@@ -494,6 +494,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
     }
 
+    // Mono's DataGridView, moving onto the item it has just added for the new-item row, adds a second one and so
+    // commits the first blank; this grid lets one addition run at a time.
+    class SingleAddGrid : DataGridView
+    {
+        bool adding;
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (adding) return;
+            adding = true;
+            try { base.OnUserAddedRow(e); } finally { adding = false; }
+        }
+    }
+
     public class GridView : BaseView
     {
         const int NewItemRowHandle = -2147483647, InvalidRowHandle = -2147483648;
@@ -527,7 +541,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal static DataGridView NewGrid()
         {
-            return new DataGridView
+            return new SingleAddGrid
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToDeleteRows = false, AllowUserToAddRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
