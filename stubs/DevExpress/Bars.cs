@@ -29,7 +29,6 @@ namespace DevExpress.XtraBars
         string caption;
         Image largeGlyph;
         BarItemVisibility visibility;
-        bool enabled = true;
         internal readonly List<Button> Buttons = new List<Button>();
 
         public int Id { get; set; }
@@ -38,14 +37,13 @@ namespace DevExpress.XtraBars
         public string Caption { get { return caption; } set { caption = value; Update(); } }
         public Image LargeGlyph { get { return largeGlyph; } set { largeGlyph = value; Update(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Update(); } }
-        public bool Enabled { get { return enabled; } set { enabled = value; Update(); } }
         public event ItemClickEventHandler ItemClick;
 
         internal bool Shown { get { return visibility != BarItemVisibility.Never; } }
 
         internal void PerformClick()
         {
-            if (enabled && Shown) ItemClick?.Invoke(this, new ItemClickEventArgs());
+            if (Shown) ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
 
         internal void Update()
@@ -55,7 +53,6 @@ namespace DevExpress.XtraBars
                 b.Text = caption;
                 b.Image = largeGlyph == null ? null : new Bitmap(largeGlyph, 32, 32);
                 b.Visible = Shown;
-                b.Enabled = enabled;
                 b.Width = Math.Max(64, TextRenderer.MeasureText(caption ?? "", b.Font).Width + 14);
             }
         }
@@ -85,7 +82,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonBarItems : List<BarItem>
     {
-        public new void AddRange(IEnumerable<BarItem> items) { base.AddRange(items); }
     }
 
     public class RibbonPageGroup : Component
@@ -216,8 +212,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         void FormKeyDown(object sender, KeyEventArgs e)
         {
-            var all = Items.Concat(Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks));
-            var item = all.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == e.KeyData && i.Enabled && i.Shown);
+            var item = Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == e.KeyData && i.Shown);
             if (item == null) return;
             e.Handled = true;
             item.PerformClick();

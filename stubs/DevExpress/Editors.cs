@@ -134,7 +134,7 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() : base(new RepositoryItemMemoEdit())
+        public MemoEdit()
         {
             Box.AutoSize = false;
             Box.Multiline = true;
@@ -149,8 +149,6 @@ namespace DevExpress.XtraEditors
             base.OnSizeChanged(e);
             Box.SetBounds(0, 0, ClientSize.Width, ClientSize.Height);
         }
-
-        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)Item; } }
     }
 
     // Text editor with the buttons of Properties.Buttons on its right; popup editors open their list from the combo button.
@@ -158,8 +156,6 @@ namespace DevExpress.XtraEditors
     {
         readonly List<Button> buttons = new List<Button>();
         List<EditorButton> shown = new List<EditorButton>();
-
-        public ButtonEdit() : this(new RepositoryItemButtonEdit()) { }
 
         internal ButtonEdit(RepositoryItemButtonEdit item) : base(item) { }
 
@@ -197,7 +193,7 @@ namespace DevExpress.XtraEditors
         void Press(EditorButton b)
         {
             if (b.Kind == ButtonPredefines.Combo && HasPopup) ShowPopup();
-            else Properties.RaiseButtonClick(this, b);
+            else Properties.RaiseButtonClick(this);
         }
     }
 
@@ -458,8 +454,7 @@ namespace DevExpress.XtraEditors
                 filter.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down) grid.Focus(); };
             }
             p.View.Attach(grid, bs);
-            var row = p.FindRow(current);
-            for (int i = 0; row != null && i < bs.Count; i++)
+            for (int i = 0; !BaseEdit.IsNull(current) && i < bs.Count; i++)
                 if (Convert.ToString(RepositoryItemGridLookUpEdit.Field(bs[i], p.ValueMember)) == Convert.ToString(current)) { bs.Position = i; break; }
             var f = Show(anchor, panel, new Size(Math.Max(anchor.Width, 360), 240), area);
             Action done = () =>

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -101,7 +102,6 @@ namespace DevExpress.XtraGrid
 
     public class GridLevelNodeCollection : List<GridLevelNode>
     {
-        public new void AddRange(IEnumerable<GridLevelNode> nodes) { base.AddRange(nodes); }
     }
 
     public class GridLevelTree
@@ -111,7 +111,6 @@ namespace DevExpress.XtraGrid
 
     public class ViewRepositoryCollection : List<BaseView>
     {
-        public new void AddRange(IEnumerable<BaseView> views) { base.AddRange(views); }
     }
 
     public class GridControl : Control, ISupportInitialize
@@ -199,11 +198,7 @@ namespace DevExpress.XtraGrid
                 var master = (BindingSource)source;
                 var child = new BindingSource();
                 string relation = node.RelationName;
-                EventHandler sync = (s, e) =>
-                {
-                    var row = master.Current as DataRowView;
-                    child.DataSource = row != null && row.Row.Table.ChildRelations.Contains(relation) ? row.CreateChildView(relation) : null;
-                };
+                EventHandler sync = (s, e) => child.DataSource = ChildView(master.Current as DataRowView, relation);
                 master.CurrentChanged += sync;
                 g.Disposed += (s, e) => master.CurrentChanged -= sync;
                 sync(null, null);
@@ -241,7 +236,12 @@ namespace DevExpress.XtraGrid
         void FollowParent(object sender, EventArgs e)
         {
             var row = followed.Position >= 0 && followed.Position < followed.Count ? followed[followed.Position] as DataRowView : null;
-            ((BindingSource)dataSource).DataSource = row != null && row.Row.Table.ChildRelations.Contains(relation) ? row.CreateChildView(relation) : null;
+            ((BindingSource)dataSource).DataSource = ChildView(row, relation);
+        }
+
+        static DataView ChildView(DataRowView row, string relation)
+        {
+            return row != null && row.Row.Table.ChildRelations.Contains(relation) ? row.CreateChildView(relation) : null;
         }
 
         internal void UpdateChrome()
@@ -401,7 +401,6 @@ namespace DevExpress.XtraGrid.Columns
         GridColumn Own(GridColumn c) { c.View = view; return c; }
 
         protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, Own(item)); view.Refresh(); }
-        protected override void SetItem(int index, GridColumn item) { base.SetItem(index, Own(item)); view.Refresh(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.Refresh(); }
 
         protected override void ClearItems()
@@ -690,8 +689,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
             var r = new Rectangle(e.CellBounds.Right - 18, e.CellBounds.Top + 2, 16, e.CellBounds.Height - 5);
             ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
-            var glyph = be is RepositoryItemGridLookUpEdit ? "\u25BE" : (be.Buttons.FirstOrDefault() ?? new XtraEditors.Controls.EditorButton()).Glyph;
-            TextRenderer.DrawText(e.Graphics, glyph, grid.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            var button = be is RepositoryItemGridLookUpEdit ? new EditorButton(ButtonPredefines.Combo) : be.Buttons.FirstOrDefault() ?? new EditorButton();
+            TextRenderer.DrawText(e.Graphics, button.Glyph, grid.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             e.Handled = true;
         }
 
@@ -705,10 +704,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (lookup != null && CanEdit(c))
                 Popup.ShowLookup(grid, lookup, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
             else if (c.ColumnEdit is RepositoryItemButtonEdit && lookup == null && e.X >= rect.Width - 18)
-            {
-                var be = (RepositoryItemButtonEdit)c.ColumnEdit;
-                be.RaiseButtonClick(be, be.Buttons.FirstOrDefault());
-            }
+                ((RepositoryItemButtonEdit)c.ColumnEdit).RaiseButtonClick(c.ColumnEdit);
         }
 
         void SetCell(int row, int column, object value)

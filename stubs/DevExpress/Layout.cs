@@ -13,8 +13,7 @@ namespace DevExpress.XtraLayout.Utils
 {
     public struct Padding
     {
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        internal int Left, Right, Top, Bottom;
+        public Padding(int left, int right, int top, int bottom) { }
     }
 }
 
@@ -45,7 +44,6 @@ namespace DevExpress.XtraLayout
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
     {
-        public new void AddRange(IEnumerable<BaseLayoutItem> items) { base.AddRange(items); }
     }
 
     public class LayoutControlGroup : BaseLayoutItem
@@ -135,9 +133,6 @@ namespace DevExpress.XtraTab
             foreach (var p in pages) { p.Owner = owner; Items.Add(p); }
             owner.Sync();
         }
-
-        protected override void InsertItem(int index, XtraTabPage item) { item.Owner = owner; base.InsertItem(index, item); owner.Sync(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); owner.Sync(); }
     }
 
     // Shows the visible pages in an inner TabControl, each page inside a TabPage of its own.

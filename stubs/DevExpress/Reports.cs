@@ -14,7 +14,7 @@ using DevExpress.XtraPrinting.Localization;
 
 namespace DevExpress.XtraPrinting.Localization
 {
-    public enum PreviewStringId { PreviewForm_Caption, MenuCaption_File, MenuItem_Print, MenuItem_Exit }
+    public enum PreviewStringId { PreviewForm_Caption, MenuCaption_File }
 
     public class PreviewLocalizer
     {
@@ -24,13 +24,7 @@ namespace DevExpress.XtraPrinting.Localization
 
         public virtual string GetLocalizedString(PreviewStringId id)
         {
-            switch (id)
-            {
-                case PreviewStringId.PreviewForm_Caption: return "打印预览";
-                case PreviewStringId.MenuCaption_File: return "文件(&F)";
-                case PreviewStringId.MenuItem_Print: return "打印(&P)";
-                default: return "关闭(&C)";
-            }
+            return id == PreviewStringId.PreviewForm_Caption ? "打印预览" : "文件(&F)";
         }
     }
 }
@@ -80,11 +74,9 @@ namespace DevExpress.XtraReports.UI
     {
         public int Height { get; set; }
         public XRControlCollection Controls { get; } = new XRControlCollection();
-        internal int Extent { get { return Height > 0 ? Height : Controls.Select(c => c.Location.Y + c.Size.Height).DefaultIfEmpty(0).Max() + 2; } }
     }
 
     public class ReportHeaderBand : Band { }
-    public class PageHeaderBand : Band { }
     public class DetailBand : Band { }
     public class ReportFooterBand : Band { }
 
@@ -159,23 +151,11 @@ namespace DevExpress.XtraReports.UI
 
         void ShowWindow(string title, bool withData)
         {
-            var loc = PreviewLocalizer.Active;
             var f = new Form { Text = title, Size = new Size(Math.Min(PageWidth + 60, 1000), 700), StartPosition = FormStartPosition.CenterScreen };
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.ControlDark };
             f.Controls.Add(panel);
             foreach (var page in Layout(withData))
                 panel.Controls.Add(new PictureBox { Image = Draw(page), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
-            var file = loc.GetLocalizedString(PreviewStringId.MenuCaption_File);
-            if (!string.IsNullOrEmpty(file))
-            {
-                var menu = new MenuStrip();
-                var top = new ToolStripMenuItem(file);
-                if (withData) top.DropDownItems.Add(loc.GetLocalizedString(PreviewStringId.MenuItem_Print), null, (s, e) => Print());
-                top.DropDownItems.Add(loc.GetLocalizedString(PreviewStringId.MenuItem_Exit), null, (s, e) => f.Close());
-                menu.Items.Add(top);
-                f.Controls.Add(menu);
-                f.MainMenuStrip = menu;
-            }
             f.Show();
         }
 
@@ -204,13 +184,6 @@ namespace DevExpress.XtraReports.UI
             return t;
         }
 
-        DataTable DetailTable()
-        {
-            if (!string.IsNullOrEmpty(DataMember)) return TableOf(DataMember);
-            var b = Bands.OfType<DetailBand>().SelectMany(x => x.Controls).SelectMany(c => c.DataBindings).FirstOrDefault();
-            return b != null ? TableOf(b.DataMember) : DataSource as DataTable;
-        }
-
         string TextOf(XRControl c, DataRow row, bool withData)
         {
             var b = c.DataBindings.FirstOrDefault(x => x.PropertyName == "Text");
@@ -229,13 +202,13 @@ namespace DevExpress.XtraReports.UI
             int y = Margin;
             Action<Band, DataRow> place = (band, row) =>
             {
-                if (y + band.Extent > PageHeight - Margin && pages.Last().Count > 0) { pages.Add(new List<Placed>()); y = Margin; }
+                if (y + band.Height > PageHeight - Margin && pages.Last().Count > 0) { pages.Add(new List<Placed>()); y = Margin; }
                 foreach (var c in band.Controls)
                     pages.Last().Add(new Placed { Control = c, Text = TextOf(c, row, withData), Bounds = new Rectangle(new Point(Margin + c.Location.X, y + c.Location.Y), c.Size) });
-                y += band.Extent;
+                y += band.Height;
             };
-            foreach (var band in Bands.Where(b => b is ReportHeaderBand || b is PageHeaderBand)) place(band, null);
-            var detail = withData ? DetailTable() : null;
+            foreach (var band in Bands.OfType<ReportHeaderBand>()) place(band, null);
+            var detail = withData ? TableOf(DataMember) : null;
             var rows = detail == null ? new DataRow[] { null } : detail.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
             foreach (var row in rows)
             {
@@ -249,7 +222,6 @@ namespace DevExpress.XtraReports.UI
                     if (kids.Length == 0) continue;
                     foreach (var band in sub.Bands.OfType<ReportHeaderBand>()) place(band, null);
                     foreach (var band in sub.Bands.OfType<DetailBand>()) foreach (var kid in kids) place(band, kid);
-                    foreach (var band in sub.Bands.OfType<ReportFooterBand>()) place(band, null);
                 }
             }
             foreach (var band in Bands.OfType<ReportFooterBand>()) place(band, null);

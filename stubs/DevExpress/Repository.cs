@@ -37,8 +37,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        internal ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        internal EditorButton Button { get; private set; }
     }
 
     public class EditorButton
@@ -81,7 +79,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ComboBoxItemCollection : List<object>
     {
-        public new void AddRange(IEnumerable<object> items) { base.AddRange(items); }
     }
 
     public class RadioGroupItem
@@ -133,16 +130,11 @@ namespace DevExpress.XtraEditors.Repository
 
         internal override string DisplayText(object value) { return DisplayFormat.Format(value); }
 
-        internal virtual string EditText(object value) { return EditFormat.IsSet ? EditFormat.Format(value) : base.DisplayText(value); }
+        internal virtual string EditText(object value) { return EditFormat.Format(value); }
 
         internal bool IsNumeric
         {
             get { return Mask.MaskType == MaskType.Numeric || DisplayFormat.FormatType == FormatType.Numeric; }
-        }
-
-        internal bool IsPercent
-        {
-            get { return (Mask.EditMask + DisplayFormat.FormatString).StartsWith("p", StringComparison.OrdinalIgnoreCase); }
         }
 
         // Reads typed text back as a value: numbers for numeric editors, the text otherwise.
@@ -169,10 +161,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-    }
-
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles textEditStyle;
@@ -183,20 +171,13 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
 
-        internal void RaiseButtonClick(object sender, EditorButton button)
-        {
-            ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button));
-        }
-    }
-
-    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
-    {
+        internal void RaiseButtonClick(object sender) { ButtonClick?.Invoke(sender, new ButtonPressedEventArgs()); }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemButtonEdit VistaTimeProperties { get; } = new RepositoryItemButtonEdit();
 
         internal override string DisplayText(object value)
         {
@@ -330,6 +311,5 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCollection : List<RepositoryItem>
     {
-        public new void AddRange(IEnumerable<RepositoryItem> items) { base.AddRange(items); }
     }
 }

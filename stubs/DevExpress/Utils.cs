@@ -51,8 +51,7 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        internal Keys Key { get; private set; }
+        public KeyShortcut(Keys key) { }
     }
 
     [TypeConverter(typeof(ImageCollectionStreamerConverter))]
@@ -92,5 +91,4 @@ namespace DevExpress.Data
 namespace DevExpress.Utils.Menu { internal class MenuPlaceholder { } }
 namespace DevExpress.LookAndFeel { internal class LookAndFeelPlaceholder { } }
 namespace DevExpress.XtraTreeList { internal class TreeListPlaceholder { } }
-namespace DevExpress.XtraGrid.Views.Layout { internal class LayoutViewPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal class LayoutViewInfoPlaceholder { } }

@@ -31,7 +31,7 @@ namespace Welnelio.Beauty.Server
         public DataTable SearchCustomerService(object[][] criterion) => Report.Lines("SalesBill", criterion, "SalesServiceItem");
         public DataTable SearchCustomerServiceSummary(object[][] criterion) => Report.Group(SearchCustomerService(criterion), "CustomerID CustomerNumber CustomerName ServiceID ServiceItemNumber ServiceItemName", "Qty Amount");
         public DataTable SearchSalesPackageServiceItem(object[][] criterion) => Report.Lines("SalesPackageBill", criterion, "SalesPackageServiceItem");
-        public DataTable SearchSalesServiceItem(object[][] criterion) => Report.Lines("SalesBill", criterion, "SalesServiceItem");
+        public DataTable SearchSalesServiceItem(object[][] criterion) => SearchCustomerService(criterion);
         public void UpdateCallRecords(CustomerDataSet.CallRecordsDataTable callRecord) => UpdT(out string _, callRecord, false);
 
         /// <summary>Owed by a member: the unpaid rest of the member's consumption and package bills.</summary>
@@ -117,8 +117,8 @@ namespace Welnelio.Beauty.Server
         public string UpdateCardNumberByCardID(int branchID, int userID, int id, string newCardNumber, string oldCardNumber, string icCard)
         {
             if (All(Card).Any(r => Eq(r["CustomerCardNumber"], newCardNumber) && !Eq(r["CustomerCardID"], id))) return "卡号" + newCardNumber + "已经存在";
-            if (icCard != null) Change(branchID, userID, id, "ICCardNumber", icCard, "ICCardNumber", Find(Card, id)?["ICCardNumber"], icCard);
-            return Change(branchID, userID, id, "CustomerCardNumber", newCardNumber, "CustomerCardNumber", oldCardNumber, newCardNumber);
+            if (icCard != null) Change(branchID, userID, id, "ICCardNumber", icCard, Find(Card, id)?["ICCardNumber"], icCard);
+            return Change(branchID, userID, id, "CustomerCardNumber", newCardNumber, oldCardNumber, newCardNumber);
         }
 
         /// <summary>New level: the card also takes the level's discounts.</summary>
@@ -128,23 +128,23 @@ namespace Welnelio.Beauty.Server
             if (level == null || card == null) return "没有找到该会员卡或卡级别";
             card["ServiceDiscount"] = level["ServiceDiscount"];
             card["ProductDiscount"] = level["ProductDiscount"];
-            return Change(branchID, userID, id, "CustomerCardLevelID", levelID, "CustomerCardLevelID", oldLevelName, newLevelName);
+            return Change(branchID, userID, id, "CustomerCardLevelID", levelID, oldLevelName, newLevelName);
         }
 
         public string UpdateCardStatusCodeByCardID(int branchID, int userID, int id, CustomerCardStatusCode code, string oldName, string newName) =>
-            Change(branchID, userID, id, "CustomerCardStatusCode", code.ToString(), "CustomerCardStatusCode", oldName, newName);
+            Change(branchID, userID, id, "CustomerCardStatusCode", code.ToString(), oldName, newName);
 
         public string UpdateExpirationDateByCardID(int branchID, int userID, int id, DateTime? newDate, DateTime? oldDate) =>
-            Change(branchID, userID, id, "ExpirationDate", newDate, "ExpirationDate", oldDate?.ToString("yyyy-MM-dd"), newDate?.ToString("yyyy-MM-dd"));
+            Change(branchID, userID, id, "ExpirationDate", newDate, oldDate?.ToString("yyyy-MM-dd"), newDate?.ToString("yyyy-MM-dd"));
 
         public string UpdatePasswordByCardID(int branchID, int userID, int id, string password) =>
-            Change(branchID, userID, id, "Password", password ?? "", "Password", "******", "******");
+            Change(branchID, userID, id, "Password", password ?? "", "******", "******");
 
         /// <summary>Changes one field of a card and logs the operation (OperationType = the column changed).</summary>
-        static string Change(int branchID, int userID, int id, string col, object value, string operation, object oldValue, object newValue)
+        static string Change(int branchID, int userID, int id, string col, object value, object oldValue, object newValue)
         {
             string err = Set(Card, id, col, value);
-            if (err == "") Log(branchID, userID, id, operation, oldValue, newValue);
+            if (err == "") Log(branchID, userID, id, col, oldValue, newValue);
             return err;
         }
 
@@ -251,13 +251,7 @@ namespace Welnelio.Beauty.Server
             {
                 DataRow r = Add(res, p);
                 string type = Str(p["BillTypeCode"]);
-                object id = p["BillID"];
-                if (type == "GatheringBill" && Find(type, id) is DataRow g)
-                {
-                    type = Str(g["BillTypeCode"]);
-                    id = g["BillID"];
-                }
-                DataRow bill = SalesBills.Contains(type) ? Find(type, id) : null;
+                DataRow bill = SalesBills.Contains(type) ? Find(type, p["BillID"]) : null;
                 if (bill == null) continue;
                 r["BillNumber"] = bill[type + "Number"];
                 foreach (string c in cols.Skip(1)) r[c] = bill[c];

@@ -23,7 +23,7 @@ namespace Welnelio.Beauty.Server
         public static readonly string[] SalesBills = { "SalesBill", "SalesPackageBill", "SalesReturnBill" };
         static readonly string[] DateColumns = { "BillDate", "BookingDate", "ClassDate", "AttendanceDate", "CreatedDate" };
         /// <summary>Columns a line takes from its bill header when the line leaves them empty.</summary>
-        static readonly string[] HeaderColumns = { "BillDate", "BranchID", "CustomerID", "CustomerCardID", "LocationID", "ExpirationDate", "EmployeeID", "SupplierID", "SalesMethodCode" };
+        static readonly string[] HeaderColumns = { "BillDate", "BranchID", "CustomerID", "LocationID", "ExpirationDate", "EmployeeID", "SupplierID", "SalesMethodCode" };
         /// <summary>Name filling: ID or code column, related table, then target[=source] columns taken from the related row.</summary>
         static readonly string[] Refs =
         {
@@ -144,6 +144,14 @@ namespace Welnelio.Beauty.Server
             Save();
             return "";
         }
+
+        /// <summary>Sets columns of the stored row with this key, added when missing, and saves; "".</summary>
+        public static string Upsert(string table, object key, Action<DataRow> set)
+        {
+            set(Find(table, key) ?? Insert(table, Keys[table], key));
+            Save();
+            return "";
+        }
         #endregion
 
         #region values
@@ -154,12 +162,6 @@ namespace Welnelio.Beauty.Server
         public static bool Flag(DataRow r, string col) => r.Table.Columns.Contains(col) && !r.IsNull(col) && (bool)r[col];
         public static DateTime? Date(DataRow r, string col) => r.Table.Columns.Contains(col) && !r.IsNull(col) ? (DateTime?)r[col] : null;
         public static string DateCol(DataTable t) => DateColumns.FirstOrDefault(t.Columns.Contains);
-        /// <summary>Name column of a related row, e.g. Name("Employee", 3, "EmployeeName").</summary>
-        public static object Name(string table, object id, string col)
-        {
-            DataRow r = Find(table, id);
-            return r == null ? DBNull.Value : r[col];
-        }
         #endregion
 
         #region derived values
@@ -264,7 +266,7 @@ namespace Welnelio.Beauty.Server
         public static T By<T>(string col, object v) where T : DataTable, new() => Rows<T>(r => Eq(r[col], v));
 
         /// <summary>Header table of a typed DataSet: the table named like the DataSet.</summary>
-        public static DataTable Head(DataSet ds) => ds.Tables[ds.GetType().Name.Replace("DataSet", "")] ?? ds.Tables[0];
+        public static DataTable Head(DataSet ds) => ds.Tables[ds.GetType().Name.Replace("DataSet", "")];
 
         /// <summary>A typed DataSet holding the header rows chosen and, along its relations, their child and grandchild rows.</summary>
         public static D Set<D>(Func<DataRow, bool> where) where D : DataSet, new()
@@ -462,9 +464,6 @@ namespace Welnelio.Beauty.Server
                     case "ToDate":
                         if (date != null && !(Date(r, date) < Convert.ToDateTime(v, Inv))) return false;
                         continue;
-                    case "IsCustomerRecharge":
-                        if (Flag(r, name) != Convert.ToBoolean(v, Inv)) return false;
-                        continue;
                     case "NotCustomerRecharge":
                         if (Flag(r, "IsCustomerRecharge")) return false;
                         continue;
@@ -491,7 +490,6 @@ namespace Welnelio.Beauty.Server
             foreach (DataRow r in All(table).ToList())
                 if (Match(r, criterion) && (extra == null || extra(r))) Add(res, r);
             if (res.Columns.Contains("Password")) res.Columns.Remove("Password");
-            if (res.Columns.Contains("GatheringBillID") && table == "Point") res.Columns.Remove("GatheringBillID");
             res.AcceptChanges();
             return res;
         }

@@ -226,14 +226,11 @@ namespace Welnelio.Beauty.Server
 
     public class ConfigService : IConfigService
     {
-        public string UpdateConfigValue(string configCode, string name, object value)
+        public string UpdateConfigValue(string configCode, string name, object value) => Upsert("Config", configCode, r =>
         {
-            DataRow r = Find("Config", configCode) ?? Insert("Config", "ConfigCode", configCode);
             r["Name"] = name ?? r["Name"];
             r["Value"] = value == null ? (object)DBNull.Value : Str(value);
-            Save();
-            return "";
-        }
+        });
 
         public object GetConfigValue(string configCode) => Find("Config", configCode) is DataRow r && !r.IsNull("Value") ? r["Value"] : null;
         public DateTime GetServerDateTime() => DateTime.Now;
@@ -268,12 +265,6 @@ namespace Welnelio.Beauty.Server
     {
         public static byte[] Get(string name) => Find("File", name) is DataRow r && !r.IsNull("Data") ? (byte[])r["Data"] : null;
 
-        public static string Put(string name, byte[] data)
-        {
-            DataRow r = Find("File", name) ?? Insert("File", "Name", name);
-            r["Data"] = (object)data ?? DBNull.Value;
-            Save();
-            return "";
-        }
+        public static string Put(string name, byte[] data) => Upsert("File", name, r => r["Data"] = (object)data ?? DBNull.Value);
     }
 }

@@ -23,25 +23,10 @@ namespace Welnelio.Beauty.Server
 
         public string BaseAddress { get; private set; }
 
-        /// <summary>The binding of every endpoint; clients need the same large quotas.</summary>
-        public static BasicHttpBinding Binding() => new BasicHttpBinding
+        /// <summary>Opens the store (dataFile; a missing file starts from seed.xml, built into this assembly) and hosts every contract on http://127.0.0.1:port/.</summary>
+        public static ServerHost Start(int port, string dataFile)
         {
-            HostNameComparisonMode = HostNameComparisonMode.Exact,
-            MaxReceivedMessageSize = int.MaxValue,
-            MaxBufferSize = int.MaxValue,
-            MaxBufferPoolSize = int.MaxValue,
-            ReaderQuotas = XmlDictionaryReaderQuotas.Max,
-            SendTimeout = TimeSpan.FromMinutes(5),
-            ReceiveTimeout = TimeSpan.FromMinutes(10),
-        };
-
-        /// <summary>
-        /// Opens the store (dataFile; a missing file starts from the seed: seedFile, else the seed built into this assembly)
-        /// and hosts every contract on http://127.0.0.1:port/.
-        /// </summary>
-        public static ServerHost Start(int port, string dataFile, string seedFile = null)
-        {
-            using (Stream seed = seedFile != null && File.Exists(seedFile) ? File.OpenRead(seedFile) : typeof(Db).Assembly.GetManifestResourceStream("seed.xml"))
+            using (Stream seed = typeof(Db).Assembly.GetManifestResourceStream("seed.xml"))
                 Db.Open(dataFile, seed);
             ServerHost server = new ServerHost { BaseAddress = "http://127.0.0.1:" + port + "/" };
             // One host and one listener for all contracts: Mono's WCF answers the first call only after a long wait when a
@@ -49,7 +34,17 @@ namespace Welnelio.Beauty.Server
             // and the instance of the service class that implements the endpoint's contract serves it.
             ServiceHost host = new ServiceHost(typeof(object), new Uri(server.BaseAddress));
             Dictionary<string, object> services = new Dictionary<string, object>();
-            BasicHttpBinding binding = Binding();
+            // every endpoint's binding, with large quotas (the UI's client configuration sets the same)
+            BasicHttpBinding binding = new BasicHttpBinding
+            {
+                HostNameComparisonMode = HostNameComparisonMode.Exact,
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                MaxBufferPoolSize = int.MaxValue,
+                ReaderQuotas = XmlDictionaryReaderQuotas.Max,
+                SendTimeout = TimeSpan.FromMinutes(5),
+                ReceiveTimeout = TimeSpan.FromMinutes(10),
+            };
             foreach (Type type in typeof(Db).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && Contracts(t).Any()))
             {
                 object service = Activator.CreateInstance(type);
@@ -180,8 +175,7 @@ namespace Welnelio.Beauty.Server
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             int port = int.Parse(ConfigurationManager.AppSettings["Port"] ?? "8731");
             string dataFile = Path.Combine(dir, ConfigurationManager.AppSettings["DataFile"] ?? "WelnelioBeauty.data.xml");
-            string seedFile = Path.Combine(dir, ConfigurationManager.AppSettings["SeedFile"] ?? "seed.xml");
-            using (ServerHost server = ServerHost.Start(port, dataFile, seedFile))
+            using (ServerHost server = ServerHost.Start(port, dataFile))
             {
                 Console.WriteLine("Welnelio Beauty server stand-in listening on " + server.BaseAddress + " (" + server.Addresses.Count() + " endpoints)");
                 Console.WriteLine("Data file: " + Db.FilePath);

@@ -78,16 +78,11 @@ namespace Welnelio.Beauty.Server
                         foreach (DataRow m in Where(kind[1], Key(kind[0]), item[Key(kind[0])]).Where(m => Match(m, criterion)).ToList())
                         {
                             if (charges && (!m.Table.Columns.Contains("ServiceCharge") || Dec(m["ServiceCharge"]) == 0)) continue;
-                            DataRow r = res.NewRow();
-                            foreach (DataColumn c in res.Columns)
-                                if (m.Table.Columns.Contains(c.ColumnName)) r[c] = m[c.ColumnName];
+                            DataRow r = Add(res, m);
+                            Fill(r);
                             foreach (string c in new[] { "SalesBillID", "BillDate", "BranchID", "BranchName" }) r[c] = bill[c];
                             r["Type"] = kind[2];
                             r["BillNumber"] = bill["SalesBillNumber"];
-                            r["EmployeeName"] = Name("Employee", m["EmployeeID"], "EmployeeName");
-                            r["CommissionTypeName"] = Name("CommissionType", m["CommissionTypeCode"], "CommissionTypeName");
-                            r["SalesMethodName"] = Where("SalesMethod", "SalesMethodCode", m["SalesMethodCode"]).Select(x => x["SalesMethodName"]).FirstOrDefault() ?? DBNull.Value;
-                            res.Rows.Add(r);
                         }
             res.AcceptChanges();
             return res;

@@ -54,10 +54,8 @@ namespace Welnelio.Beauty.Server
                         r["BillNumber"] = bill[s[2] + "Number"];
                         r["BillDate"] = bill["BillDate"];
                         r["BranchID"] = branch;
-                        r["BranchName"] = Name("Branch", branch, "BranchName");
                         r["ProductID"] = item["ProductID"];
-                        r["ProductNumber"] = Name("Product", item["ProductID"], "ProductNumber");
-                        r["ProductName"] = Name("Product", item["ProductID"], "ProductName");
+                        Fill(r);
                         foreach (string c in new[] { "BatchNumber", "ProductionDate", "ExpirationDate" })
                             if (b.Table.Columns.Contains(c)) r[c] = b[c];
                         r["Qty"] = i == 0 ? qty : -qty;
@@ -108,8 +106,7 @@ namespace Welnelio.Beauty.Server
             res.Columns.Add("UpperLimit", typeof(decimal));
             foreach (DataRow r in res.Rows.Cast<DataRow>().ToList())
             {
-                r["LowerLimit"] = Name("Product", r["ProductID"], "LowerLimit");
-                r["UpperLimit"] = Name("Product", r["ProductID"], "UpperLimit");
+                foreach (string c in new[] { "LowerLimit", "UpperLimit" }) r[c] = Find("Product", r["ProductID"])?[c] ?? DBNull.Value;
                 decimal stock = Dec(r["StockQty"]);
                 if (!(!r.IsNull("LowerLimit") && stock < Dec(r["LowerLimit"]) || !r.IsNull("UpperLimit") && stock > Dec(r["UpperLimit"]))) res.Rows.Remove(r);
             }
@@ -191,13 +188,7 @@ namespace Welnelio.Beauty.Server
         public AttendanceDataSet Update(out string errMessage, AttendanceDataSet ds) => UpdS(out errMessage, ds);
         public DateTime GetDataTime() => DateTime.Now;
 
-        public bool DeleteByAttendanceID(int id)
-        {
-            if (Find("Attendance", id) == null) return false;
-            Remove("Attendance", id);
-            Save();
-            return true;
-        }
+        public bool DeleteByAttendanceID(int id) => DelBill("Attendance", id) == "";
 
         public AttendanceDataSet.AttendanceItemDataTable GetByEmpolyeeIDAndAttendanceDateAndClassName(int employeeID, DateTime attendanceDate, string className) =>
             Rows<AttendanceDataSet.AttendanceItemDataTable>(r => Eq(r["EmployeeID"], employeeID) && Date(r, "AttendanceDate")?.Date == attendanceDate.Date

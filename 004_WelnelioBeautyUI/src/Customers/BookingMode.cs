@@ -71,10 +71,7 @@ namespace Welnelio.Beauty.UI.Customers
         public string Update()
         {
             string errMessage = "";
-            HeaderRow.ModifiedUserID = Context.UserID;
-            HeaderRow.ModifiedUserName = Context.UserName;
-            HeaderRow.ModifiedDate = DateTime.Now;
-            HeaderRow.EndEdit();
+            Sales.SalesBillMode.SetModified(HeaderRow);
             BookingDataSet newDS;
             using (BookingServiceClient client = new BookingServiceClient())
             {
@@ -145,7 +142,7 @@ namespace Welnelio.Beauty.UI.Customers
         /// <summary>
         /// 下一个预约编号
         /// </summary>
-        public static string GetNextBookingNumber(string BranchNumber)
+        private static string GetNextBookingNumber(string BranchNumber)
         {
             using (BookingServiceClient client = new BookingServiceClient())
             {

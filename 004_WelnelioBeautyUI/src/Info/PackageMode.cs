@@ -148,7 +148,7 @@ namespace Welnelio.Beauty.UI.Info
                 case "IsFree":
                     // 赠送的明细金额为0
                     bool isFree = !row.IsNull("IsFree") && (bool)row["IsFree"];
-                    row["Amount"] = isFree ? 0m : Common.Round(ToDecimal(row["Price"]) * ToDecimal(row["Qty"]));
+                    row["Amount"] = isFree ? 0m : Common.Round(Sales.SalesBillMode.ToDecimal(row["Price"]) * Sales.SalesBillMode.ToDecimal(row["Qty"]));
                     break;
                 case "Amount":
                     CalculateAmount();
@@ -184,14 +184,9 @@ namespace Welnelio.Beauty.UI.Info
             foreach (DataRow row in items.Rows)
             {
                 if (row.RowState != DataRowState.Deleted)
-                    amount += ToDecimal(row["Amount"]);
+                    amount += Sales.SalesBillMode.ToDecimal(row["Amount"]);
             }
             return amount;
-        }
-
-        private static decimal ToDecimal(object value)
-        {
-            return value == null || value is DBNull ? 0m : Convert.ToDecimal(value);
         }
 
         private decimal GetServicePrice(int ServiceID)

@@ -375,12 +375,12 @@ namespace Welnelio.Beauty.UI.Sales
                     foreach (string column in new string[] { "CustomerCardNumber", "CustomerCardLevelName", "ServiceDiscount", "ProductDiscount", "Balance", "CustomerID", "CustomerNumber", "CustomerName", "Mobile", "Phone" })
                     {
                         // 只读的列（如余额）由服务器计算
-                        if (row.Table.Columns.Contains(column) && !row.Table.Columns[column].ReadOnly)
+                        if (!row.Table.Columns[column].ReadOnly)
                             row[column] = card[column];
                     }
                     foreach (string column in new string[] { "ServiceDiscount", "ProductDiscount" })
                     {
-                        if (row.Table.Columns.Contains(column) && row.IsNull(column))
+                        if (row.IsNull(column))
                             row[column] = 1m;
                     }
                     return true;
@@ -414,14 +414,13 @@ namespace Welnelio.Beauty.UI.Sales
         /// <summary>
         /// 服务行带出服务项目的名称、价格和折扣
         /// </summary>
-        internal static void FillService(DataRow row, BeautyServiceDataSet.BeautyServiceGridRow service, decimal discount)
+        private static void FillService(DataRow row, BeautyServiceDataSet.BeautyServiceGridRow service, decimal discount)
         {
             if (service == null)
                 return;
             foreach (string column in new string[] { "ServiceItemNumber", "ServiceItemName", "CostPrice", "AllowDiscount", "PointValue", "AllowPoint" })
             {
-                if (row.Table.Columns.Contains(column))
-                    row[column] = service[column];
+                row[column] = service[column];
             }
             FillItem(row, service.IsSalesPriceNull() ? 0 : service.SalesPrice, discount, "AllowDiscount");
         }
@@ -429,19 +428,16 @@ namespace Welnelio.Beauty.UI.Sales
         /// <summary>
         /// 产品行带出产品的名称、单位、价格和折扣
         /// </summary>
-        internal static void FillProduct(DataRow row, ProductDataSet.ProductGridRow product, decimal discount)
+        private static void FillProduct(DataRow row, ProductDataSet.ProductGridRow product, decimal discount)
         {
             if (product == null)
                 return;
             foreach (string column in new string[] { "ProductNumber", "ProductName", "ProductCategoryName", "BrandName", "CostPrice", "AllowDicount", "PointValue", "AllowPoint" })
             {
-                if (row.Table.Columns.Contains(column))
-                    row[column] = product[column];
+                row[column] = product[column];
             }
-            if (row.Table.Columns.Contains("UnitID"))
-                row["UnitID"] = product["LocalUnitID"];
-            if (row.Table.Columns.Contains("UnitName"))
-                row["UnitName"] = product["LocalUnitName"];
+            row["UnitID"] = product["LocalUnitID"];
+            row["UnitName"] = product["LocalUnitName"];
             FillItem(row, product.IsSalesPriceNull() ? 0 : product.SalesPrice, discount, "AllowDicount");
         }
 
@@ -466,7 +462,7 @@ namespace Welnelio.Beauty.UI.Sales
         /// <summary>
         /// 允许打折的行按会员卡折扣计价
         /// </summary>
-        internal static void SetDiscount(DataRow row, decimal discount, string allowDiscountColumn)
+        private static void SetDiscount(DataRow row, decimal discount, string allowDiscountColumn)
         {
             if (row.Table.Columns.Contains("SalesPackageBillID") && !row.IsNull("SalesPackageBillID"))
                 return;
@@ -475,13 +471,13 @@ namespace Welnelio.Beauty.UI.Sales
             SetPrice(row);
         }
 
-        internal static void SetPrice(DataRow row)
+        private static void SetPrice(DataRow row)
         {
             row["Price"] = Common.Round(ToDecimal(row["OriginaPrice"]) * (row.IsNull("Discount") ? 1m : (decimal)row["Discount"]));
             SetItemAmount(row);
         }
 
-        internal static void SetItemAmount(DataRow row)
+        private static void SetItemAmount(DataRow row)
         {
             decimal qty = ToDecimal(row["Qty"]);
             row["Amount"] = Common.Round(ToDecimal(row["Price"]) * qty);
@@ -546,7 +542,7 @@ namespace Welnelio.Beauty.UI.Sales
         /// <summary>
         /// 服务费：点工取点工提成，否则取非点工提成
         /// </summary>
-        internal static void SetServiceCharge(DataRow row, int branchID, string salesMethodCode, int serviceID)
+        private static void SetServiceCharge(DataRow row, int branchID, string salesMethodCode, int serviceID)
         {
             int? positionID = row.IsNull("PositionID") ? (int?)null : (int)row["PositionID"];
             ServiceCommissionDataSet.ServiceCommissionDataTable rules = ServiceCommissionMode.GetDataByServiceCharge(branchID, positionID, salesMethodCode, serviceID);
@@ -573,18 +569,24 @@ namespace Welnelio.Beauty.UI.Sales
                         points += ToDecimal(row["PointValue"]) * ToDecimal(row["Qty"]);
                 }
             }
+            SetPoint(pointTable, billID, billTypeCode, points);
+        }
+
+        /// <summary>
+        /// 单据的积分行；没有积分的新单据不加积分行
+        /// </summary>
+        internal static void SetPoint(DataTable pointTable, int billID, BillTypeCode billTypeCode, decimal points)
+        {
             DataRow[] pointRows = pointTable.Select();
+            if (pointRows.Length == 0 && points == 0)
+                return;
             DataRow pointRow = pointRows.Length > 0 ? pointRows[0] : pointTable.NewRow();
             pointRow["BillID"] = billID;
             pointRow["BillTypeCode"] = billTypeCode.ToString();
             pointRow["PointValue"] = points;
             pointRow["IsValid"] = true;
             if (pointRows.Length == 0)
-            {
-                if (points == 0)
-                    return;
                 pointTable.Rows.Add(pointRow);
-            }
         }
 
         /// <summary>
@@ -657,7 +659,7 @@ namespace Welnelio.Beauty.UI.Sales
         /// <summary>
         /// 下一个消费编号
         /// </summary>
-        public static string GetNextSalesBillNumber(string BranchNumber)
+        private static string GetNextSalesBillNumber(string BranchNumber)
         {
             using (SalesBillServiceClient client = new SalesBillServiceClient())
             {

@@ -311,16 +311,7 @@ namespace Welnelio.Beauty.UI.Sales
             SalesPackageBillDataSet.SalesPackageBillRow header = HeaderRow;
             bool allowPoint = !header.IsAllowPointNull() && header.AllowPoint;
             decimal points = allowPoint && !header.IsPointsNull() ? header.Points : 0;
-            DataRow[] pointRows = _SalesPackageBillDS.Point.Select();
-            if (pointRows.Length == 0 && points == 0)
-                return;
-            SalesPackageBillDataSet.PointRow pointRow = pointRows.Length > 0 ? (SalesPackageBillDataSet.PointRow)pointRows[0] : _SalesPackageBillDS.Point.NewPointRow();
-            pointRow.BillID = header.SalesPackageBillID;
-            pointRow.BillTypeCode = BillTypeCode.SalesPackageBill.ToString();
-            pointRow.PointValue = points;
-            pointRow.IsValid = true;
-            if (pointRows.Length == 0)
-                _SalesPackageBillDS.Point.AddPointRow(pointRow);
+            SalesBillMode.SetPoint(_SalesPackageBillDS.Point, header.SalesPackageBillID, BillTypeCode.SalesPackageBill, points);
         }
         #endregion
 

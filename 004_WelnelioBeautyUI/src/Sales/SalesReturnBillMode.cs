@@ -112,11 +112,7 @@ namespace Welnelio.Beauty.UI.Sales
                 SetHeader(bill.SalesBill[0], BillTypeCode.SalesBill, bill.SalesBill[0].SalesBillNumber);
                 foreach (SalesBillDataSet.SalesServiceItemRow item in bill.SalesServiceItem)
                 {
-                    SalesReturnBillDataSet.SalesReturnServiceItemRow row = _SalesReturnBillDS.SalesReturnServiceItem.NewSalesReturnServiceItemRow();
-                    Copy(item, row);
-                    row.SalesReturnBillID = HeaderRow.SalesReturnBillID;
-                    row.BalanceQty = item.Qty;
-                    _SalesReturnBillDS.SalesReturnServiceItem.AddSalesReturnServiceItemRow(row);
+                    SalesReturnBillDataSet.SalesReturnServiceItemRow row = NewServiceItem(item, item.Qty);
                     foreach (SalesBillDataSet.SalesServiceCommissionRow commission in item.GetSalesServiceCommissionRows())
                     {
                         SalesReturnBillDataSet.SalesReturnServiceCommissionRow newCommission = _SalesReturnBillDS.SalesReturnServiceCommission.NewSalesReturnServiceCommissionRow();
@@ -164,11 +160,7 @@ namespace Welnelio.Beauty.UI.Sales
                 SetHeader(header, BillTypeCode.SalesPackageBill, header.SalesPackageBillNumber);
                 foreach (SalesPackageBillDataSet.SalesPackageServiceItemRow item in bill.SalesPackageServiceItem)
                 {
-                    SalesReturnBillDataSet.SalesReturnServiceItemRow row = _SalesReturnBillDS.SalesReturnServiceItem.NewSalesReturnServiceItemRow();
-                    Copy(item, row);
-                    row.SalesReturnBillID = HeaderRow.SalesReturnBillID;
-                    row.BalanceQty = item.Qty;
-                    _SalesReturnBillDS.SalesReturnServiceItem.AddSalesReturnServiceItemRow(row);
+                    NewServiceItem(item, item.Qty);
                 }
                 foreach (SalesPackageBillDataSet.SalesPackageProductItemRow item in bill.SalesPackageProductItem)
                 {
@@ -201,6 +193,16 @@ namespace Welnelio.Beauty.UI.Sales
             {
                 _CustomerCardGridLookUpEditEx.DataBindByCustomerID(header.CustomerID);
             }
+        }
+
+        private SalesReturnBillDataSet.SalesReturnServiceItemRow NewServiceItem(DataRow item, decimal balanceQty)
+        {
+            SalesReturnBillDataSet.SalesReturnServiceItemRow row = _SalesReturnBillDS.SalesReturnServiceItem.NewSalesReturnServiceItemRow();
+            Copy(item, row);
+            row.SalesReturnBillID = HeaderRow.SalesReturnBillID;
+            row.BalanceQty = balanceQty;
+            _SalesReturnBillDS.SalesReturnServiceItem.AddSalesReturnServiceItemRow(row);
+            return row;
         }
 
         private SalesReturnBillDataSet.SalesReturnProductItemRow NewProductItem(DataRow item)

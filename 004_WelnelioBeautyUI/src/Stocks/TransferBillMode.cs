@@ -72,10 +72,7 @@ namespace Welnelio.Beauty.UI.Stocks
         public string Update()
         {
             string errMessage = "";
-            HeaderRow.ModifiedUserID = Context.UserID;
-            HeaderRow.ModifiedUserName = Context.UserName;
-            HeaderRow.ModifiedDate = DateTime.Now;
-            HeaderRow.EndEdit();
+            Sales.SalesBillMode.SetModified(HeaderRow);
             TransferBillDataSet newDS;
             using (TransferBillServiceClient client = new TransferBillServiceClient())
             {
