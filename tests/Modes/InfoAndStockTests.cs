@@ -26,7 +26,7 @@ namespace Welnelio.Beauty.Tests.Modes
             UserMode.UpdatePassword(mode.HeaderRow.UserID, "新密码");
 
             Assert.True(UserMode.CheckPassword(userNumber, "新密码"));
-            Assert.False(UserMode.CheckPassword(userNumber, "admin"));
+            Assert.False(UserMode.CheckPassword(userNumber, userNumber));
         }
 
         [Fact]

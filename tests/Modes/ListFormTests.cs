@@ -37,8 +37,8 @@ namespace Welnelio.Beauty.Tests.Modes
                 Assert.Equal(mode.HeaderRow.PackageID, (int)picker.CurrentRow["PackageID"]);
 
                 rows.DataSource = null;
-                Click(picker, "_Edit_BarButtonItem_ItemClick");
-                Click(picker, "_Delete_BarButtonItem_ItemClick");
+                Assert.Null(Record.Exception(() => Click(picker, "_Edit_BarButtonItem_ItemClick")));
+                Assert.Null(Record.Exception(() => Click(picker, "_Delete_BarButtonItem_ItemClick")));
             }
         }
     }

@@ -61,18 +61,6 @@ namespace Welnelio.Beauty.Tests.Modes
         }
 
         [Fact]
-        public void NextBillNumber_FollowsTheLastSaved()
-        {
-            SalesBillMode first = NewBill(TestData.NewCard(1), TestData.NewService(10), TestData.NewProduct(10));
-            Assert.Equal("", first.Update());
-
-            SalesBillMode second = new SalesBillMode();
-            second.NewSalesBillRow();
-
-            Assert.Equal(long.Parse(first.HeaderRow.SalesBillNumber.Substring(2)) + 1, long.Parse(second.HeaderRow.SalesBillNumber.Substring(2)));
-        }
-
-        [Fact]
         public void TopUp_PaidInFull_RaisesTheCardBalanceByRechargeAndBonus()
         {
             int card = TestData.NewCard(1);

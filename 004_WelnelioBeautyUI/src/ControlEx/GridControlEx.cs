@@ -7,15 +7,9 @@ namespace Welnelio.Beauty.UI.ControlEx
     /// </summary>
     public class GridControlEx : GridControl
     {
-        private bool _AllowDelete = true;
-
         /// <summary>
         /// 是否允许删除行
         /// </summary>
-        public bool AllowDelete
-        {
-            get { return _AllowDelete; }
-            set { _AllowDelete = value; }
-        }
+        public bool AllowDelete { get; set; } = true;
     }
 }

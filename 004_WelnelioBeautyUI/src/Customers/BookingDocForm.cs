@@ -81,13 +81,6 @@ namespace Welnelio.Beauty.UI.Customers
             return true;
         }
 
-        private bool Warn(DataRow Row, DataColumn Column, string Message)
-        {
-            Row.SetColumnError(Column, Message);
-            XtraMessageBox.Show(Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
-        }
-
         protected override bool Save()
         {
             string Msg = _BookingMode.Update();

@@ -60,11 +60,5 @@ namespace Welnelio.Beauty.UI.Customers
                 ShowWarning("发卡失败！错误：" + Msg);
             }
         }
-
-        private void Warn(DataRow Row, DataColumn Column, string Message)
-        {
-            Row.SetColumnError(Column, Message);
-            XtraMessageBox.Show(Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
     }
 }

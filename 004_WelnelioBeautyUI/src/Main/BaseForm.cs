@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -27,6 +28,16 @@ namespace Welnelio.Beauty.UI.Main
         protected void ShowWarning(string message)
         {
             XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// 标出验证不通过的列并警告，返回false
+        /// </summary>
+        protected bool Warn(DataRow row, DataColumn column, string message)
+        {
+            row.SetColumnError(column, message);
+            ShowWarning(message);
+            return false;
         }
     }
 }

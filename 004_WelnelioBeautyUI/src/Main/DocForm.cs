@@ -29,14 +29,6 @@ namespace Welnelio.Beauty.UI.Main
             _Module = module;
         }
 
-        /// <summary>
-        /// 这个窗体属于哪一个模块
-        /// </summary>
-        public string Module
-        {
-            get { return _Module; }
-        }
-
         #region 子类实现
         /// <summary>
         /// 数据合法性检查

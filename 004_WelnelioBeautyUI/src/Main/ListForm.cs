@@ -48,14 +48,6 @@ namespace Welnelio.Beauty.UI.Main
         }
 
         /// <summary>
-        /// 这个窗体属于哪一个模块
-        /// </summary>
-        public string Module
-        {
-            get { return _Module; }
-        }
-
-        /// <summary>
         /// 单选时选中的行
         /// </summary>
         public DataRow CurrentRow

@@ -90,22 +90,10 @@ namespace Welnelio.Beauty.UI.Stocks
             e.Row["UnitName"] = Product["LocalUnitName"];
         }
 
-        /// <summary>
-        /// 提交表格正在编辑的行；还没有选产品的新行放弃
-        /// </summary>
-        private void EndItemEdit()
-        {
-            DataRowView Row = ItemBindingSource.Current as DataRowView;
-            if (Row != null && Row.IsNew && Row["ProductID"] == DBNull.Value)
-                ItemBindingSource.CancelEdit();
-            else
-                ItemBindingSource.EndEdit();
-        }
-
         protected override bool ValidateData()
         {
             _MainBindingSource.EndEdit();
-            EndItemEdit();
+            ItemBindingSource.EndEdit();
             BeautyUsingDataSet.BeautyUsingItemDataTable ItemDT = _BeautyUsingDS.BeautyUsingItem;
             HeaderRow.ClearErrors();
             if (HeaderRow.IsBillDateNull())
@@ -113,12 +101,6 @@ namespace Welnelio.Beauty.UI.Stocks
             int Count = 0;
             foreach (BeautyUsingDataSet.BeautyUsingItemRow Item in ItemDT.Select())
             {
-                // 表格新行留下的空行不保存
-                if (Item.IsProductIDNull() && Item.IsQtyNull())
-                {
-                    Item.Delete();
-                    continue;
-                }
                 Count++;
                 Item.ClearErrors();
                 if (Item.IsProductIDNull())
@@ -132,13 +114,6 @@ namespace Welnelio.Beauty.UI.Stocks
                 return false;
             }
             return true;
-        }
-
-        private bool Warn(DataRow Row, DataColumn Column, string Message)
-        {
-            Row.SetColumnError(Column, Message);
-            XtraMessageBox.Show(Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
         }
 
         protected override bool Save()
@@ -171,7 +146,7 @@ namespace Welnelio.Beauty.UI.Stocks
         protected override bool IsDataChanged()
         {
             _MainBindingSource.EndEdit();
-            EndItemEdit();
+            ItemBindingSource.EndEdit();
             return Common.HasChangesReally(_BeautyUsingDS);
         }
     }

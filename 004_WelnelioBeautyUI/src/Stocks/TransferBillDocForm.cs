@@ -90,29 +90,17 @@ namespace Welnelio.Beauty.UI.Stocks
                 return;
             }
             // 新行先提交，批号才能挂到这一行
-            EndItemEdit();
+            ItemBindingSource.EndEdit();
             TransferBillBatchQtyForm Form = new TransferBillBatchQtyForm((int)Row["TransferItemID"], _TransferBillMode, (int)Row["ProductID"]);
             Form._BindingSource.DataSource = ItemBindingSource;
             Form._BindingSource.DataMember = "FK_TransferItem_TransferBatchQty";
             Form.ShowDialog();
         }
 
-        /// <summary>
-        /// 提交表格正在编辑的行；还没有选产品的新行放弃
-        /// </summary>
-        private void EndItemEdit()
-        {
-            DataRowView Row = ItemBindingSource.Current as DataRowView;
-            if (Row != null && Row.IsNew && Row["ProductID"] == DBNull.Value)
-                ItemBindingSource.CancelEdit();
-            else
-                ItemBindingSource.EndEdit();
-        }
-
         protected override bool ValidateData()
         {
             _MainBindingSource.EndEdit();
-            EndItemEdit();
+            ItemBindingSource.EndEdit();
             TransferBillDataSet DS = _TransferBillMode.TransferBillDS;
             TransferBillDataSet.TransferBillRow Row = _TransferBillMode.HeaderRow;
             Row.ClearErrors();
@@ -135,12 +123,6 @@ namespace Welnelio.Beauty.UI.Stocks
             int Count = 0;
             foreach (TransferBillDataSet.TransferItemRow Item in DS.TransferItem.Select())
             {
-                // 表格新行留下的空行不保存
-                if (Item.IsProductIDNull() && Item.IsQtyNull())
-                {
-                    Item.Delete();
-                    continue;
-                }
                 Count++;
                 Item.ClearErrors();
                 if (Item.IsProductIDNull())
@@ -162,13 +144,6 @@ namespace Welnelio.Beauty.UI.Stocks
                 return false;
             }
             return true;
-        }
-
-        private bool Warn(DataRow Row, DataColumn Column, string Message)
-        {
-            Row.SetColumnError(Column, Message);
-            XtraMessageBox.Show(Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
         }
 
         protected override bool Save()
@@ -195,7 +170,7 @@ namespace Welnelio.Beauty.UI.Stocks
         protected override bool IsDataChanged()
         {
             _MainBindingSource.EndEdit();
-            EndItemEdit();
+            ItemBindingSource.EndEdit();
             return Common.HasChangesReally(_TransferBillMode.TransferBillDS);
         }
     }
