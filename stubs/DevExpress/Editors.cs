@@ -435,10 +435,10 @@ namespace DevExpress.XtraEditors
         }
 
         // Lists the rows of the lookup through its View's columns; a double click or Enter picks the row's ValueMember.
-        internal static void ShowLookup(Control anchor, RepositoryItemGridLookUpEdit p, object current, Action<object> pick, Rectangle? area = null)
+        internal static Form ShowLookup(Control anchor, RepositoryItemGridLookUpEdit p, object current, Action<object> pick, Rectangle? area = null)
         {
             var list = p.List;
-            if (list == null) return;
+            if (list == null) return null;
             var dv = list as DataView;
             object source = dv != null ? new DataView(dv.Table, dv.RowFilter, dv.Sort, DataViewRowState.CurrentRows) : (object)list;
             var bs = new BindingSource { DataSource = source };
@@ -464,6 +464,7 @@ namespace DevExpress.XtraEditors
             };
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) done(); };
             grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; done(); } };
+            return f;
         }
 
         static string FilterText(RepositoryItemGridLookUpEdit p, string text)

@@ -261,14 +261,11 @@ namespace DevExpress.XtraGrid
             var cm = provider != null ? provider.CurrencyManager : (CurrencyManager)main.BindingContext[main.DataSource];
             switch (type)
             {
-                case NavigatorButtonType.Append: main.EndEdit(); cm.AddNew(); break;
+                case NavigatorButtonType.Append: ((GridView)mainView).AddLine(main.CurrentCell == null ? 0 : main.CurrentCell.ColumnIndex); break;
                 case NavigatorButtonType.Remove:
                     if (cm.Position < 0 || cm.Count == 0) break;
-                    bool adds = main.AllowUserToAddRows;
                     main.CancelEdit();
-                    main.AllowUserToAddRows = false;
                     cm.RemoveAt(cm.Position);
-                    main.AllowUserToAddRows = adds;
                     break;
                 case NavigatorButtonType.Edit: main.BeginEdit(true); break;
                 case NavigatorButtonType.EndEdit: main.EndEdit(); cm.EndCurrentEdit(); break;
@@ -493,20 +490,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
     }
 
-    // Mono's DataGridView, moving onto the item it has just added for the new-item row, adds a second one and so
-    // commits the first blank; this grid lets one addition run at a time.
-    class SingleAddGrid : DataGridView
-    {
-        bool adding;
-
-        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
-        {
-            if (adding) return;
-            adding = true;
-            try { base.OnUserAddedRow(e); } finally { adding = false; }
-        }
-    }
-
     public class GridView : BaseView
     {
         const int NewItemRowHandle = -2147483647, InvalidRowHandle = -2147483648;
@@ -540,7 +523,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal static DataGridView NewGrid()
         {
-            return new SingleAddGrid
+            return new DataGridView
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToDeleteRows = false, AllowUserToAddRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
@@ -566,7 +549,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.CellPainting += OnCellPainting;
                 g.CellMouseClick += OnCellMouseClick;
                 g.DataError += (s, e) => e.ThrowException = false;
-                g.MouseDown += (s, e) => MouseDown?.Invoke(this, e);
+                g.MouseDown += OnGridMouseDown;
+                g.Paint += PaintNewItemRow;
+                g.CurrentCellChanged += (s, e) => { if (pending != null && grid.CurrentRow != null && RowOf(grid.CurrentRow.Index) != pending.Row) grid.BeginInvoke((Action)DropPending); };
+                g.Leave += (s, e) => { if (lookup == null) DropPending(); };
                 g.CellBeginEdit += (s, e) =>
                 {
                     var a = new CancelEventArgs();
@@ -616,7 +602,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ApplyEditable(c);
             }
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            grid.AllowUserToAddRows = OptionsBehavior.Editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            grid.Invalidate();
             grid.MultiSelect = OptionsSelection.MultiSelect;
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
             if (grid.DataSource != source) grid.DataSource = source;
@@ -702,18 +688,116 @@ namespace DevExpress.XtraGrid.Views.Grid
             var rect = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             int row = e.RowIndex, column = e.ColumnIndex;
             if (lookup != null && CanEdit(c))
-                Popup.ShowLookup(grid, lookup, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
+                OpenLookup(row, column);
             else if (c.ColumnEdit is RepositoryItemButtonEdit && lookup == null && e.X >= rect.Width - 18)
                 ((RepositoryItemButtonEdit)c.ColumnEdit).RaiseButtonClick(c.ColumnEdit);
+        }
+
+        void OpenLookup(int row, int column)
+        {
+            var rect = grid.GetCellDisplayRectangle(column, row, false);
+            lookup = Popup.ShowLookup(grid, (RepositoryItemGridLookUpEdit)ColumnAt(column).ColumnEdit, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
+            if (lookup != null) lookup.FormClosed += (s, e) => { lookup = null; if (!grid.ContainsFocus) DropPending(); };
         }
 
         void SetCell(int row, int column, object value)
         {
             if (row >= grid.Rows.Count) return;
             grid.CurrentCell = grid[column, row];
-            if (grid.Rows[row].IsNewRow) grid.NotifyCurrentCellDirty(true);
             grid[column, row].Value = value ?? DBNull.Value;
             grid.InvalidateRow(row);
+        }
+
+        // The new-item row: DevExpress shows an empty row under the last one; editing it adds a row to the data source,
+        // which is in the table before the cell's value is set. Mono's own new row loses and doubles rows, so the grid
+        // draws this row itself, adds a committed row when it is clicked (or on the navigator's 新增) and drops that
+        // row again when it is left unchanged.
+        DataRowView pending;
+        object[] pendingValues;
+        Form lookup;
+
+        bool HasNewItemRow { get { return OptionsBehavior.Editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && List != null; } }
+
+        Rectangle NewItemRowBounds()
+        {
+            if (grid == null || !HasNewItemRow || grid.Columns.Count == 0) return Rectangle.Empty;
+            int top = grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0;
+            if (grid.Rows.Count > 0)
+            {
+                var last = grid.GetRowDisplayRectangle(grid.Rows.Count - 1, false);
+                if (last.Height == 0) return Rectangle.Empty;
+                top = last.Bottom;
+            }
+            return new Rectangle(0, top, grid.ClientSize.Width, grid.RowTemplate.Height);
+        }
+
+        void PaintNewItemRow(object sender, PaintEventArgs e)
+        {
+            var band = NewItemRowBounds();
+            if (band.IsEmpty) return;
+            if (grid.RowHeadersVisible)
+            {
+                var h = new Rectangle(0, band.Y, grid.RowHeadersWidth - 1, band.Height - 1);
+                e.Graphics.FillRectangle(SystemBrushes.Control, h);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, h);
+                TextRenderer.DrawText(e.Graphics, "*", grid.Font, h, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            foreach (DataGridViewColumn col in grid.Columns)
+            {
+                var c = grid.GetColumnDisplayRectangle(col.Index, false);
+                if (c.Width > 0) e.Graphics.DrawRectangle(SystemPens.ControlLight, c.X, band.Y, c.Width - 1, band.Height - 1);
+            }
+        }
+
+        void OnGridMouseDown(object sender, MouseEventArgs e)
+        {
+            MouseDown?.Invoke(this, e);
+            if (e.Button != MouseButtons.Left || !NewItemRowBounds().Contains(e.Location) || grid.HitTest(e.X, e.Y).Type != DataGridViewHitTestType.None) return;
+            var col = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => { var r = grid.GetColumnDisplayRectangle(c.Index, false); return r.Width > 0 && e.X >= r.Left && e.X < r.Right; });
+            grid.BeginInvoke((Action)(() => AddLine(col == null ? 0 : col.Index)));
+        }
+
+        DataRow RowOf(int index)
+        {
+            var list = List;
+            var v = list != null && index >= 0 && index < list.Count ? list[index] as DataRowView : null;
+            return v == null ? null : v.Row;
+        }
+
+        int IndexOf(DataRow row)
+        {
+            for (int i = 0; List != null && i < List.Count; i++) if (RowOf(i) == row) return i;
+            return -1;
+        }
+
+        internal void AddLine(int column)
+        {
+            var cm = grid == null || source == null ? null : source as ICurrencyManagerProvider != null ? ((ICurrencyManagerProvider)source).CurrencyManager : (CurrencyManager)grid.BindingContext[source];
+            if (cm == null || !OptionsBehavior.Editable || grid.Columns.Count == 0) return;
+            grid.EndEdit();
+            DropPending();
+            cm.AddNew();
+            cm.EndCurrentEdit();
+            if (grid.Rows.Count != List.Count) cm.Refresh();
+            pending = cm.Current as DataRowView;
+            pendingValues = pending == null ? null : pending.Row.ItemArray;
+            int row = pending == null ? -1 : IndexOf(pending.Row);
+            if (row < 0 || row >= grid.Rows.Count) return;
+            column = Math.Max(0, Math.Min(column, grid.Columns.Count - 1));
+            grid.CurrentCell = grid[column, row];
+            var c = ColumnAt(column);
+            if (c != null && c.ColumnEdit is RepositoryItemGridLookUpEdit && CanEdit(c)) OpenLookup(row, column);
+            else if (!grid.Columns[column].ReadOnly) grid.BeginEdit(true);
+        }
+
+        // Drops the row added for the new-item row when nothing was entered in it.
+        void DropPending()
+        {
+            var p = pending;
+            pending = null;
+            if (p == null || (p.Row.RowState != DataRowState.Added && p.Row.RowState != DataRowState.Modified)) return;
+            if (grid.CurrentRow != null && RowOf(grid.CurrentRow.Index) == p.Row && grid.IsCurrentCellInEditMode) grid.EndEdit();
+            if (p.Row.ItemArray.SequenceEqual(pendingValues)) p.Row.Delete();
         }
 
         public void BestFitColumns()

@@ -138,7 +138,7 @@ namespace DevExpress.XtraTab
     // Shows the visible pages in an inner TabControl, each page inside a TabPage of its own.
     public class XtraTabControl : Control, ISupportInitialize
     {
-        readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        readonly TabControl tabs = new TabControl();
         XtraTabPage selected;
 
         public XtraTabControl()
@@ -149,6 +149,13 @@ namespace DevExpress.XtraTab
         }
 
         public XtraTabPageCollection TabPages { get; private set; }
+
+        // Designers size the control inside SuspendLayout()/ResumeLayout(false), so the inner tabs follow its size here.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            tabs.Bounds = ClientRectangle;
+        }
 
         public XtraTabPage SelectedTabPage
         {
