@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors
             Item = item;
             item.Changed = OnPropertiesChanged;
             SetStyle(ControlStyles.Selectable, false);
+            DataBindings.CollectionChanged += (s, e) => Hook();
         }
 
         public object MenuManager { get; set; }
@@ -48,7 +49,8 @@ namespace DevExpress.XtraEditors
         {
             bool same = Equals(editValue, value) || (IsNull(editValue) && IsNull(value));
             editValue = value;
-            if (source != Source.Typed) ShowValue();
+            // Code that sets the value being typed back into its own editor leaves the typing as it is.
+            if (source != Source.Typed && !(same && Inner != null && Inner.Focused)) ShowValue();
             if (same) return;
             typed |= source == Source.Typed;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -68,6 +70,45 @@ namespace DevExpress.XtraEditors
         internal void WriteTyped()
         {
             if (typed) WriteBindings();
+        }
+
+        // DevExpress editors show the bound row's new value as soon as its column changes; Mono's binding reads it only
+        // when the row's edit ends or the position moves, so the editor watches the table of the current row.
+        DataTable watched;
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Hook();
+        }
+
+        void Hook()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.BindingManagerBase != null) { b.BindingManagerBase.CurrentChanged -= Watch; b.BindingManagerBase.CurrentChanged += Watch; }
+            Watch(null, null);
+        }
+
+        static DataRow BoundRow(Binding b)
+        {
+            var m = b.BindingManagerBase;
+            return m != null && m.Position >= 0 && m.Position < m.Count && m.Current is DataRowView ? ((DataRowView)m.Current).Row : null;
+        }
+
+        void Watch(object sender, EventArgs e)
+        {
+            var table = DataBindings.Cast<Binding>().Select(BoundRow).Where(r => r != null).Select(r => r.Table).FirstOrDefault();
+            if (table == watched) return;
+            if (watched != null) watched.ColumnChanged -= OnColumnChanged;
+            watched = table;
+            if (table != null) table.ColumnChanged += OnColumnChanged;
+        }
+
+        void OnColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && BoundRow(b) == e.Row && string.Equals(b.BindingMemberInfo.BindingField, e.Column.ColumnName, StringComparison.OrdinalIgnoreCase))
+                    b.ReadValue();
         }
 
         internal virtual void ShowValue() { }
@@ -128,6 +169,7 @@ namespace DevExpress.XtraEditors
             Box.ReadOnly = Properties.ReadOnly || TextLocked;
             Box.PasswordChar = Properties.PasswordChar;
             Box.Text = Box.Focused ? Properties.EditText(EditValue) : Properties.DisplayText(EditValue);
+            if (Box.Focused) Box.SelectionStart = Box.Text.Length;
             showing = false;
         }
     }
@@ -427,6 +469,8 @@ namespace DevExpress.XtraEditors
             content.Dock = DockStyle.Fill;
             f.Controls.Add(content);
             f.Deactivate += (s, e) => f.BeginInvoke((Action)f.Close);
+            // The keyboard goes back to the editor's form when the drop-down closes.
+            f.FormClosed += (s, e) => { if (anchor.TopLevelControl is Form) ((Form)anchor.TopLevelControl).Activate(); anchor.Focus(); };
             f.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) f.Close(); };
             f.Show(anchor.TopLevelControl as Form);
             f.Size = size;

@@ -657,11 +657,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
             var text = e.Value as string;
+            var c = ColumnAt(e.ColumnIndex);
+            var edit = c == null ? null : c.ColumnEdit as RepositoryItemTextEdit;
             var type = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
             if (text == null || type == typeof(string) || !(type.IsPrimitive || type == typeof(decimal))) return;
             decimal d;
             if (string.IsNullOrWhiteSpace(text)) e.Value = DBNull.Value;
-            else if (RepositoryItemTextEdit.TryParseNumber(text, out d)) e.Value = Convert.ChangeType(d, type, CultureInfo.CurrentCulture);
+            else if (RepositoryItemTextEdit.TryParseNumber(text, out d, edit != null && edit.IsPercent)) e.Value = Convert.ChangeType(d, type, CultureInfo.CurrentCulture);
             else return;
             e.ParsingApplied = true;
         }
@@ -688,7 +690,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var rect = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             int row = e.RowIndex, column = e.ColumnIndex;
             if (lookup != null && CanEdit(c))
-                OpenLookup(row, column);
+            {
+                if (this.lookup == null) OpenLookup(row, column);
+            }
             else if (c.ColumnEdit is RepositoryItemButtonEdit && lookup == null && e.X >= rect.Width - 18)
                 ((RepositoryItemButtonEdit)c.ColumnEdit).RaiseButtonClick(c.ColumnEdit);
         }

@@ -137,21 +137,24 @@ namespace DevExpress.XtraEditors.Repository
             get { return Mask.MaskType == MaskType.Numeric || DisplayFormat.FormatType == FormatType.Numeric; }
         }
 
+        // A percent mask ("p0") takes the typed number as a percent: 5 is 5 %, stored 0.05.
+        internal bool IsPercent { get { return Mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase); } }
+
         // Reads typed text back as a value: numbers for numeric editors, the text otherwise.
         internal virtual object ParseText(string text, object old)
         {
             if (!IsNumeric) return text;
             decimal d;
-            if (TryParseNumber(text, out d)) return d;
+            if (TryParseNumber(text, out d, IsPercent)) return d;
             return string.IsNullOrWhiteSpace(text) ? null : old;
         }
 
-        internal static bool TryParseNumber(string text, out decimal value)
+        internal static bool TryParseNumber(string text, out decimal value, bool percent = false)
         {
             value = 0;
             if (text == null) return false;
             string s = text.Trim();
-            bool percent = s.EndsWith("%");
+            percent |= s.EndsWith("%");
             s = s.TrimEnd('%').Trim();
             if (!decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out value)
                 && !decimal.TryParse(s.TrimStart(NumberFormatInfo.CurrentInfo.CurrencySymbol.ToCharArray()), NumberStyles.Any, CultureInfo.CurrentCulture, out value))
