@@ -233,10 +233,17 @@ namespace DevExpress.XtraGrid
             FollowParent(null, null);
         }
 
+        // Mono's CurrencyManager, reset from an empty list to one with rows, stays at position -1 while it raises
+        // PositionChanged, so a handler reading Current fails: it is put on the first row before the new list comes.
+        static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance);
+
         void FollowParent(object sender, EventArgs e)
         {
             var row = followed.Position >= 0 && followed.Position < followed.Count ? followed[followed.Position] as DataRowView : null;
-            ((BindingSource)dataSource).DataSource = ChildView(row, relation);
+            var bs = (BindingSource)dataSource;
+            var view = ChildView(row, relation);
+            if (view != null && view.Count > 0 && bs.Position < 0 && ListPosition != null) ListPosition.SetValue(bs.CurrencyManager, 0);
+            bs.DataSource = view;
         }
 
         static DataView ChildView(DataRowView row, string relation)
