@@ -268,7 +268,7 @@ namespace DevExpress.XtraGrid
             var cm = provider != null ? provider.CurrencyManager : (CurrencyManager)main.BindingContext[main.DataSource];
             switch (type)
             {
-                case NavigatorButtonType.Append: ((GridView)mainView).AddLine(main.CurrentCell == null ? 0 : main.CurrentCell.ColumnIndex); break;
+                case NavigatorButtonType.Append: ((GridView)mainView).AddLine(main.CurrentCell == null ? 0 : main.CurrentCell.ColumnIndex, false); break;
                 case NavigatorButtonType.Remove:
                     if (cm.Position < 0 || cm.Count == 0) break;
                     main.CancelEdit();
@@ -765,7 +765,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             MouseDown?.Invoke(this, e);
             if (e.Button != MouseButtons.Left || !NewItemRowBounds().Contains(e.Location) || grid.HitTest(e.X, e.Y).Type != DataGridViewHitTestType.None) return;
             var col = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => { var r = grid.GetColumnDisplayRectangle(c.Index, false); return r.Width > 0 && e.X >= r.Left && e.X < r.Right; });
-            grid.BeginInvoke((Action)(() => AddLine(col == null ? 0 : col.Index)));
+            grid.BeginInvoke((Action)(() => AddLine(col == null ? 0 : col.Index, true)));
         }
 
         DataRow RowOf(int index)
@@ -781,7 +781,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return -1;
         }
 
-        internal void AddLine(int column)
+        internal void AddLine(int column, bool edit)
         {
             var cm = grid == null || source == null ? null : source as ICurrencyManagerProvider != null ? ((ICurrencyManagerProvider)source).CurrencyManager : (CurrencyManager)grid.BindingContext[source];
             if (cm == null || !OptionsBehavior.Editable || grid.Columns.Count == 0) return;
@@ -797,7 +797,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             column = Math.Max(0, Math.Min(column, grid.Columns.Count - 1));
             grid.CurrentCell = grid[column, row];
             var c = ColumnAt(column);
-            if (c != null && c.ColumnEdit is RepositoryItemGridLookUpEdit && CanEdit(c)) OpenLookup(row, column);
+            if (!edit) grid.Focus();
+            else if (c != null && c.ColumnEdit is RepositoryItemGridLookUpEdit && CanEdit(c)) OpenLookup(row, column);
             else if (!grid.Columns[column].ReadOnly) grid.BeginEdit(true);
         }
 
