@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Welnelio.Beauty.DataEntity;
 using Welnelio.Beauty.UI.Customers;
+using Welnelio.Beauty.UI.Info;
 using Welnelio.Beauty.UI.Sales;
 using Xunit;
 
@@ -46,6 +47,59 @@ namespace Welnelio.Beauty.Tests.Modes
             SalesBillDataSet saved = SalesBillMode.GetSalesBillByBillID(mode.HeaderRow.SalesBillID);
             Assert.False(Assert.Single(saved.SalesServiceItem).IsServiceItemNameNull());
             Assert.Equal(2m, Assert.Single(saved.SalesProductItem).Qty);
+        }
+
+        /// <summary>
+        /// Sells a card holder a package of qty times one service, as the package sale form does, and settles it in cash.
+        /// </summary>
+        private static SalesPackageBillMode SellPackage(int customerCardID, int serviceID, decimal qty)
+        {
+            PackageMode package = new PackageMode();
+            package.NewPackageRow();
+            package.HeaderRow.PackageNumber = TestData.Unique("TC");
+            package.HeaderRow.PackageName = TestData.Unique("套餐");
+            package.HeaderRow.SalesPrice = 250;
+            package.HeaderRow.EndEdit();
+            PackageDataSet.PackageServiceItemRow item = package.PackageDS.PackageServiceItem.NewPackageServiceItemRow();
+            item.PackageID = package.HeaderRow.PackageID;
+            package.PackageDS.PackageServiceItem.AddPackageServiceItemRow(item);
+            item.ServiceID = serviceID;
+            item.Qty = qty;
+            item.EndEdit();
+            Assert.Equal("", package.Update());
+            SalesPackageBillMode sale = new SalesPackageBillMode();
+            sale.NewSalesPackageBillRow(false);
+            sale.HeaderRow.CustomerCardID = customerCardID;
+            sale.HeaderRow.EndEdit();
+            Assert.Equal("", sale.ImportPackage(package.HeaderRow.PackageID));
+            Assert.Equal("", sale.Update());
+            Assert.Equal("", TestData.Settle(sale.HeaderRow.SalesPackageBillID, BillTypeCode.SalesPackageBill, 1, "现金", sale.HeaderRow.Amount, -1));
+            return sale;
+        }
+
+        [Fact]
+        public void PackageSale_GivesTheMemberItsServices_AndAnImportedOneIsDrawnFromIt()
+        {
+            int card = TestData.NewCard(0.8m);
+            int service = TestData.NewService(100);
+            SalesPackageBillMode sale = SellPackage(card, service, 3);
+            CustomerPackageDataSet.CustomerPackageServiceDataTable left = CustomerMode.GetCustomerPackageServcie(sale.HeaderRow.CustomerID);
+            Assert.Equal(3m, Assert.Single(left).Qty);
+
+            SalesBillMode bill = new SalesBillMode();
+            bill.NewSalesBillRow();
+            bill.HeaderRow.CustomerCardID = card;
+            bill.HeaderRow.EndEdit();
+            left[0].Select = true;
+            bill.ImportCustomerPackageService(left);
+            SalesBillDataSet.SalesServiceItemRow line = Assert.Single(bill.SalesBillDS.SalesServiceItem);
+            Assert.Equal(service, line.ServiceID);
+            Assert.Equal(sale.HeaderRow.SalesPackageBillID, line.SalesPackageBillID);
+            Assert.Equal(100m, line.OriginaPrice);
+            Assert.Equal(0m, line.Amount);
+            Assert.Equal("", bill.Update());
+
+            Assert.Equal(2m, Assert.Single(CustomerMode.GetCustomerPackageServcie(sale.HeaderRow.CustomerID)).Qty);
         }
 
         [Fact]

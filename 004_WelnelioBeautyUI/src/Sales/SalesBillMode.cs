@@ -113,11 +113,11 @@ namespace Welnelio.Beauty.UI.Sales
                 row.SalesBillID = HeaderRow.SalesBillID;
                 row.SalesPackageBillID = packageRow.SalesPackageBillID;
                 row.SalesPackageBillNumber = packageRow.SalesPackageBillNumber;
-                row.SalesMethodCode = packageRow.IsSalesMethodCodeNull() ? SalesMethodCode.Normal.ToString() : packageRow.SalesMethodCode;
                 row.BalanceQty = packageRow.Qty;
                 row.Qty = 1;
                 _SalesBillDS.SalesServiceItem.AddSalesServiceItemRow(row);
                 row.ServiceID = packageRow.ServiceID;
+                row.SalesMethodCode = packageRow.IsSalesMethodCodeNull() ? SalesMethodCode.Normal.ToString() : packageRow.SalesMethodCode;
                 row.OriginaPrice = packageRow.Price;
                 row.OriginaAmount = packageRow.Price;
                 row.EndEdit();
