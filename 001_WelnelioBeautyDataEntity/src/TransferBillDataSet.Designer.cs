@@ -345,6 +345,8 @@ namespace Welnelio.Beauty.DataEntity {
 
             private global::System.Data.DataColumn columnRemark;
 
+            private global::System.Data.DataColumn columnPaidAmount;
+
             private global::System.Data.DataColumn columnCreatedUserID;
 
             private global::System.Data.DataColumn columnCreatedUserName;
@@ -444,6 +446,12 @@ namespace Welnelio.Beauty.DataEntity {
                 }
             }
 
+            public global::System.Data.DataColumn PaidAmountColumn {
+                get {
+                    return this.columnPaidAmount;
+                }
+            }
+
             public global::System.Data.DataColumn CreatedUserIDColumn {
                 get {
                     return this.columnCreatedUserID;
@@ -531,6 +539,7 @@ namespace Welnelio.Beauty.DataEntity {
                 this.columnEmployeeID = base.Columns["EmployeeID"];
                 this.columnEmployeeName = base.Columns["EmployeeName"];
                 this.columnRemark = base.Columns["Remark"];
+                this.columnPaidAmount = base.Columns["PaidAmount"];
                 this.columnCreatedUserID = base.Columns["CreatedUserID"];
                 this.columnCreatedUserName = base.Columns["CreatedUserName"];
                 this.columnCreatedDate = base.Columns["CreatedDate"];
@@ -560,6 +569,8 @@ namespace Welnelio.Beauty.DataEntity {
                 base.Columns.Add(this.columnEmployeeName);
                 this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRemark);
+                this.columnPaidAmount = new global::System.Data.DataColumn("PaidAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaidAmount);
                 this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserID);
                 this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1432,6 +1443,20 @@ namespace Welnelio.Beauty.DataEntity {
                 }
             }
 
+            public decimal PaidAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableTransferBill.PaidAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaidAmount\' in table \'TransferBill\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransferBill.PaidAmountColumn] = value;
+                }
+            }
+
             public int CreatedUserID {
                 get {
                     try {
@@ -1586,6 +1611,14 @@ namespace Welnelio.Beauty.DataEntity {
 
             public void SetRemarkNull() {
                 this[this.tableTransferBill.RemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool IsPaidAmountNull() {
+                return this.IsNull(this.tableTransferBill.PaidAmountColumn);
+            }
+
+            public void SetPaidAmountNull() {
+                this[this.tableTransferBill.PaidAmountColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsCreatedUserIDNull() {

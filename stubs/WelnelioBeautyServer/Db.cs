@@ -209,6 +209,8 @@ namespace Welnelio.Beauty.Server
                 r["PaidAmount"] = paid;
                 r["UnPaidAmount"] = Dec(r["Amount"]) - paid;
             }
+            if (table == "TransferBill")
+                r["PaidAmount"] = Paid(table, r[Keys[table]]);
             if (table == "SalesPackageServiceItem")
                 r["BalanceQty"] = Dec(r["Qty"]) - Consumed(r["SalesPackageBillID"], r["ServiceID"]);
             if (r.Table.Columns.Contains("Balance") && r.Table.Columns.Contains("CustomerCardID") && !r.IsNull("CustomerCardID"))

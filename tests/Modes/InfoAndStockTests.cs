@@ -71,6 +71,13 @@ namespace Welnelio.Beauty.Tests.Modes
 
             Assert.Equal(7m, Stock(1, product));
             Assert.Equal(3m, Stock(toBranchID, product));
+
+            // The transfer list reads PaidAmount of the found row before it deletes an unsettled transfer.
+            DataRow found = TransferBillMode.Search(new object[][] { new object[] { "TransferBillNumber", mode.HeaderRow.TransferBillNumber } }).Rows[0];
+            Assert.Equal(0m, (decimal)found["PaidAmount"]);
+            Assert.Equal("", TransferBillMode.Delete((int)found["TransferBillID"]));
+            Assert.Equal(10m, Stock(1, product));
+            Assert.Equal(0m, Stock(toBranchID, product));
         }
 
         private static decimal Stock(int branchID, int productID)
