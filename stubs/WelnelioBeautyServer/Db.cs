@@ -464,7 +464,7 @@ namespace Welnelio.Beauty.Server
                         continue;
                     case "To":
                     case "ToDate":
-                        if (date != null && !(Date(r, date) < Convert.ToDateTime(v, Inv))) return false;
+                        if (date != null && !(Date(r, date) <= Convert.ToDateTime(v, Inv))) return false;
                         continue;
                     case "NotCustomerRecharge":
                         if (Flag(r, "IsCustomerRecharge")) return false;

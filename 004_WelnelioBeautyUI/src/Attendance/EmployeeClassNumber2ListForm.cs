@@ -24,6 +24,13 @@ namespace Welnelio.Beauty.UI.Attendance
             _Delete_BarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             _New_BarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             #endregion
+            #region 考勤密码按钮
+            DevExpress.XtraBars.BarButtonItem passWordBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            passWordBarButtonItem.Caption = "考勤密码";
+            passWordBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(_PassWord_BarButtonItem_ItemClick);
+            _List_RibbonControl.Items.Add(passWordBarButtonItem);
+            _List_RibbonPageGroup.ItemLinks.Add(passWordBarButtonItem);
+            #endregion
             _YearTextEdit.Text = DateTime.Now.Year.ToString();
             _MonthcomboBoxEdit.Text = DateTime.Now.Month.ToString();
         }
@@ -95,6 +102,7 @@ namespace Welnelio.Beauty.UI.Attendance
 
 
             EmployeeClassNumberDataSet table = EmployeeClassNumberMode.Search(searchCondition);
+            _ClassNumberDS = table;
             CreateCrossTable(table);
             gridControlEx1.DataSource = _CrossTable;
             BindCrosstab();
@@ -228,6 +236,22 @@ namespace Welnelio.Beauty.UI.Attendance
                 }
             }
             Application.DoEvents();
+        }
+
+        private EmployeeClassNumberDataSet _ClassNumberDS = null;
+
+        /// <summary>
+        /// 设置当前行员工的考勤密码，员工按分店和姓名在查询结果中找
+        /// </summary>
+        private void _PassWord_BarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            int[] rows = gridView1.GetSelectedRows();
+            DataRowView row = rows.Length > 0 ? gridView1.GetRow(rows[0]) as DataRowView : null;
+            if (row == null)
+                return;
+            EmployeeClassNumberDataSet.EmployeeClassNumberRow employee = _ClassNumberDS.EmployeeClassNumber.FirstOrDefault(r => r.BranchName == row["分店"] + "" && r.EmployeeName == row["员工"] + "");
+            if (employee != null)
+                new Info.EmployeePasswordForm(employee.EmployeeID).ShowDialog(this);
         }
 
         private void EmployeeClassNumber2ListForm_Load(object sender, EventArgs e)
