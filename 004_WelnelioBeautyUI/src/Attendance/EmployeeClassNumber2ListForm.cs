@@ -29,7 +29,10 @@ namespace Welnelio.Beauty.UI.Attendance
             passWordBarButtonItem.Caption = "考勤密码";
             passWordBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(_PassWord_BarButtonItem_ItemClick);
             _List_RibbonControl.Items.Add(passWordBarButtonItem);
-            _List_RibbonPageGroup.ItemLinks.Add(passWordBarButtonItem);
+            DevExpress.XtraBars.Ribbon.RibbonPageGroup passWordRibbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            passWordRibbonPageGroup.Text = "考勤";
+            passWordRibbonPageGroup.ItemLinks.Add(passWordBarButtonItem);
+            _List_RibbonControl.Pages[0].Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] { passWordRibbonPageGroup });
             #endregion
             _YearTextEdit.Text = DateTime.Now.Year.ToString();
             _MonthcomboBoxEdit.Text = DateTime.Now.Month.ToString();
