@@ -23,7 +23,13 @@ namespace Welnelio.Beauty.Tests.Modes
             ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             int port = clients.Endpoints[0].Address.Port;
             _DataFolder = Path.Combine(Path.GetTempPath(), "WelnelioBeautyTests_" + Guid.NewGuid().ToString("N"));
+            // As the program's start: server calls stay off the WinForms synchronization context, and the in-process
+            // host takes none of the test runner's, so a call from the test thread is never queued behind it.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             _Server = ServerHost.Start(port, Path.Combine(_DataFolder, "data.xml"));
+            System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             Context.UserID = 1;
             Context.UserNumber = "admin";
             Context.UserName = "管理员";
