@@ -97,6 +97,7 @@ namespace Welnelio.Beauty.Tests.Modes
             Assert.Equal(sale.HeaderRow.SalesPackageBillID, line.SalesPackageBillID);
             Assert.Equal(100m, line.OriginaPrice);
             Assert.Equal(0m, line.Amount);
+            Assert.Equal(100m, bill.HeaderRow.OriginalAmount);
             Assert.Equal("", bill.Update());
 
             Assert.Equal(2m, Assert.Single(CustomerMode.GetCustomerPackageServcie(sale.HeaderRow.CustomerID)).Qty);
@@ -122,6 +123,29 @@ namespace Welnelio.Beauty.Tests.Modes
             TestData.TopUp(card, 100, 20);
 
             Assert.Equal(120m, TestData.Balance(card));
+        }
+
+        [Fact]
+        public void TopUpRefund_SettledInItsDialog_LowersTheBalance()
+        {
+            int card = TestData.NewCard(1);
+            TestData.TopUp(card, 100, 20);
+            SalesPackageBillMode refund = new SalesPackageBillMode();
+            refund.NewSalesPackageBillRow(true);
+            refund.HeaderRow.CustomerCardID = card;
+            refund.HeaderRow.RechargeAmount = -30;
+            refund.HeaderRow.EndEdit();
+            Assert.Equal("", refund.Update());
+
+            using (UI.Account.GatheringRechargeReturnBillGridForm dialog = Forms.Open(new UI.Account.GatheringRechargeReturnBillGridForm(
+                refund.HeaderRow.SalesPackageBillID, BillTypeCode.SalesPackageBill, refund.HeaderRow.SalesPackageBillNumber)))
+            {
+                Forms.Call(dialog, "_But_Cash_Click", null, null);
+                Forms.Call(dialog, "_AddBtn_Cash_Click", null, null);
+                Assert.Equal(new[] { "结算成功！" }, Forms.Answer(() => Forms.Call(dialog, "OK")));
+            }
+
+            Assert.Equal(90m, TestData.Balance(card));
         }
 
         [Fact]

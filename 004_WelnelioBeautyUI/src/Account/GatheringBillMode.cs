@@ -12,7 +12,7 @@ namespace Welnelio.Beauty.UI.Account
     {
         #region 属性
         private GatheringBillDataSet.GatheringBillDataTable _GatheringBillDT = null;
-        private GatheringDataSet.GatheringDataTable _GatheringDT = null;
+        private GatheringDataSet.GatheringDataTable _GatheringDT = new GatheringDataSet.GatheringDataTable();
         /// <summary>
         /// 1：收款，-1：退款
         /// </summary>

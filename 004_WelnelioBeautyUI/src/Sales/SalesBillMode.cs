@@ -116,9 +116,9 @@ namespace Welnelio.Beauty.UI.Sales
                 row.BalanceQty = packageRow.Qty;
                 row.Qty = 1;
                 _SalesBillDS.SalesServiceItem.AddSalesServiceItemRow(row);
+                row.OriginaPrice = packageRow.Price;
                 row.ServiceID = packageRow.ServiceID;
                 row.SalesMethodCode = packageRow.IsSalesMethodCodeNull() ? SalesMethodCode.Normal.ToString() : packageRow.SalesMethodCode;
-                row.OriginaPrice = packageRow.Price;
                 row.OriginaAmount = packageRow.Price;
                 row.EndEdit();
             }
