@@ -41,7 +41,13 @@ namespace DevExpress.XtraEditors
         internal NavigatorButton(NavigatorButtonType type, string text)
         {
             ButtonType = type;
-            Ui = new Button { Text = text, Dock = DockStyle.Left, Width = 44, FlatStyle = FlatStyle.Flat, TabStop = false };
+            Ui = new Plain { Text = text, Dock = DockStyle.Left, Width = 44, FlatStyle = FlatStyle.Flat, TabStop = false };
+        }
+
+        // Takes no focus, so the grid keeps its current line (and the line just added) while a button is clicked.
+        class Plain : Button
+        {
+            public Plain() { SetStyle(ControlStyles.Selectable, false); }
         }
 
         public NavigatorButtonType ButtonType { get; private set; }
