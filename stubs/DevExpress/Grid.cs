@@ -269,12 +269,12 @@ namespace DevExpress.XtraGrid
 
         void Perform(NavigatorButtonType type)
         {
-            if (main.DataSource == null || main.BindingContext == null) return;
-            var provider = main.DataSource as ICurrencyManagerProvider;
-            var cm = provider != null ? provider.CurrencyManager : (CurrencyManager)main.BindingContext[main.DataSource];
+            var view = mainView as GridView;
+            var cm = view == null ? null : view.Manager;
+            if (cm == null) return;
             switch (type)
             {
-                case NavigatorButtonType.Append: ((GridView)mainView).AddLine(main.CurrentCell == null ? 0 : main.CurrentCell.ColumnIndex, false); break;
+                case NavigatorButtonType.Append: view.AddLine(main.CurrentCell == null ? 0 : main.CurrentCell.ColumnIndex, false); break;
                 case NavigatorButtonType.Remove:
                     if (cm.Position < 0 || cm.Count == 0) break;
                     main.CancelEdit();
@@ -505,7 +505,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        const int NewItemRowHandle = -2147483647, InvalidRowHandle = -2147483648;
+        const int InvalidRowHandle = -2147483648;
         DataGridView grid;
         object source;
         string viewCaption;
@@ -565,7 +565,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.MouseDown += OnGridMouseDown;
                 g.Paint += PaintNewItemRow;
                 g.CurrentCellChanged += (s, e) => { if (pending != null && grid.CurrentRow != null && RowOf(grid.CurrentRow.Index) != pending.Row) grid.BeginInvoke((Action)DropPending); };
-                g.Leave += (s, e) => { if (lookup == null) DropPending(); };
+                g.Leave += (s, e) => { if (dropDown == null) DropPending(); };
                 g.CellBeginEdit += (s, e) =>
                 {
                     var a = new CancelEventArgs();
@@ -646,7 +646,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         int Handle(int rowIndex)
         {
-            return rowIndex < 0 ? InvalidRowHandle : grid.Rows[rowIndex].IsNewRow ? NewItemRowHandle : rowIndex;
+            return rowIndex < 0 ? InvalidRowHandle : rowIndex;
         }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -704,7 +704,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int row = e.RowIndex, column = e.ColumnIndex;
             if (lookup != null && CanEdit(c))
             {
-                if (this.lookup == null) OpenLookup(row, column);
+                if (dropDown == null) OpenLookup(row, column);
             }
             else if (c.ColumnEdit is RepositoryItemButtonEdit && lookup == null && e.X >= rect.Width - 18)
                 ((RepositoryItemButtonEdit)c.ColumnEdit).RaiseButtonClick(c.ColumnEdit);
@@ -713,8 +713,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OpenLookup(int row, int column)
         {
             var rect = grid.GetCellDisplayRectangle(column, row, false);
-            lookup = Popup.ShowLookup(grid, (RepositoryItemGridLookUpEdit)ColumnAt(column).ColumnEdit, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
-            if (lookup != null) lookup.FormClosed += (s, e) => { lookup = null; if (!grid.ContainsFocus) DropPending(); };
+            dropDown = Popup.ShowLookup(grid, (RepositoryItemGridLookUpEdit)ColumnAt(column).ColumnEdit, grid[column, row].Value, v => SetCell(row, column, v), grid.RectangleToScreen(rect));
+            if (dropDown != null) dropDown.FormClosed += (s, e) => { dropDown = null; if (!grid.ContainsFocus) DropPending(); };
         }
 
         void SetCell(int row, int column, object value)
@@ -731,7 +731,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         // row again when it is left unchanged.
         DataRowView pending;
         object[] pendingValues;
-        Form lookup;
+        Form dropDown;
 
         bool HasNewItemRow { get { return OptionsBehavior.Editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && List != null; } }
 
@@ -787,9 +787,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             return -1;
         }
 
+        // The currency of the grid's rows: the BindingSource's own, or the form's for a plain list.
+        internal CurrencyManager Manager
+        {
+            get
+            {
+                if (grid == null || grid.DataSource == null || grid.BindingContext == null) return null;
+                var provider = grid.DataSource as ICurrencyManagerProvider;
+                return provider != null ? provider.CurrencyManager : (CurrencyManager)grid.BindingContext[grid.DataSource];
+            }
+        }
+
         internal void AddLine(int column, bool edit)
         {
-            var cm = grid == null || source == null ? null : source as ICurrencyManagerProvider != null ? ((ICurrencyManagerProvider)source).CurrencyManager : (CurrencyManager)grid.BindingContext[source];
+            var cm = Manager;
             if (cm == null || !OptionsBehavior.Editable || grid.Columns.Count == 0) return;
             grid.EndEdit();
             DropPending();
@@ -843,8 +854,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int[] GetSelectedRows()
         {
             if (grid == null) return new int[0];
-            var rows = grid.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Index).OrderBy(i => i).ToArray();
-            if (rows.Length == 0 && grid.CurrentRow != null && !grid.CurrentRow.IsNewRow) rows = new[] { grid.CurrentRow.Index };
+            var rows = grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            if (rows.Length == 0 && grid.CurrentRow != null) rows = new[] { grid.CurrentRow.Index };
             return rows;
         }
 

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Welnelio.Beauty.UI.Info;
 using Welnelio.Beauty.UI.Main;
@@ -9,11 +8,6 @@ namespace Welnelio.Beauty.Tests.Modes
     [Collection("Server")]
     public class ListFormTests
     {
-        private static void Click(ListForm form, string handler)
-        {
-            typeof(ListForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-        }
-
         [Fact]
         public void PackagePicker_ReturnsTheChosenPackage_AndEditOrDeleteWithoutARowDoNothing()
         {
@@ -25,20 +19,18 @@ namespace Welnelio.Beauty.Tests.Modes
             mode.HeaderRow.EndEdit();
             Assert.Equal("", mode.Update());
 
-            using (PackageListForm picker = new PackageListForm(ListEditMode.SingleSelect))
+            using (PackageListForm picker = Forms.Open(new PackageListForm(ListEditMode.SingleSelect)))
             {
-                picker.Show();
-                Application.DoEvents();
-                BindingSource rows = (BindingSource)typeof(ListForm).GetField("_ListBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+                BindingSource rows = (BindingSource)Forms.Field(picker, "_ListBindingSource");
                 rows.Position = rows.Find("PackageID", mode.HeaderRow.PackageID);
-                Click(picker, "_Select_BarButtonItem_ItemClick");
+                Forms.Call(picker, "_Select_BarButtonItem_ItemClick", null, null);
 
                 Assert.Equal(DialogResult.OK, picker.DialogResult);
                 Assert.Equal(mode.HeaderRow.PackageID, (int)picker.CurrentRow["PackageID"]);
 
                 rows.DataSource = null;
-                Assert.Null(Record.Exception(() => Click(picker, "_Edit_BarButtonItem_ItemClick")));
-                Assert.Null(Record.Exception(() => Click(picker, "_Delete_BarButtonItem_ItemClick")));
+                Assert.Null(Record.Exception(() => Forms.Call(picker, "_Edit_BarButtonItem_ItemClick", null, null)));
+                Assert.Null(Record.Exception(() => Forms.Call(picker, "_Delete_BarButtonItem_ItemClick", null, null)));
             }
         }
     }
