@@ -140,7 +140,6 @@ namespace Welnelio.Beauty.Tests.Modes
             using (UI.Account.GatheringRechargeReturnBillGridForm dialog = Forms.Open(new UI.Account.GatheringRechargeReturnBillGridForm(
                 refund.HeaderRow.SalesPackageBillID, BillTypeCode.SalesPackageBill, refund.HeaderRow.SalesPackageBillNumber)))
             {
-                Forms.Call(dialog, "_But_Cash_Click", null, null);
                 Forms.Call(dialog, "_AddBtn_Cash_Click", null, null);
                 Assert.Equal(new[] { "结算成功！" }, Forms.Answer(() => Forms.Call(dialog, "OK")));
             }

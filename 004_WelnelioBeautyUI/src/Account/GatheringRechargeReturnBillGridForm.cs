@@ -54,10 +54,6 @@ namespace Welnelio.Beauty.UI.Account
 
         private void LoadData()
         {
-            // The cash tab is shown first. Its amount is prefilled from GetNowUnPay, which at this
-            // point still sees _UnPaidAmount as 0.
-            SetTab("Cash");//初始化显示的Tab
-
             int CustomerID = 0;
 
             switch (_BillTypeCode)
@@ -91,6 +87,7 @@ namespace Welnelio.Beauty.UI.Account
 
 
             }
+            SetTab("Cash");//初始化显示的Tab
 
             _BranchNameTextEdit.EditValue = _GatheringBillMode.HeaderRow.BranchName;
             _BillDateEdit.DateTime = _GatheringBillMode.HeaderRow.BillDate;
