@@ -132,6 +132,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(main);
+            main.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(caption);
             Controls.Add(footer);
             EmbeddedNavigator.Visible = false;
@@ -204,9 +205,12 @@ namespace DevExpress.XtraGrid
                 var master = (BindingSource)source;
                 var child = new BindingSource();
                 string relation = node.RelationName;
-                EventHandler sync = (s, e) => child.DataSource = ChildView(master.Current as DataRowView, relation);
+                DataRow seen = null;
+                EventHandler sync = (s, e) => { var row = master.Current as DataRowView; seen = row == null ? null : row.Row; child.DataSource = ChildView(row, relation); };
+                EventHandler moved = (s, e) => { if (RowOf(master) != seen) sync(s, e); };
                 master.CurrentChanged += sync;
-                g.Disposed += (s, e) => master.CurrentChanged -= sync;
+                master.PositionChanged += moved;
+                g.Disposed += (s, e) => { master.CurrentChanged -= sync; master.PositionChanged -= moved; };
                 sync(null, null);
                 ((GridView)node.LevelTemplate).Attach(g, child);
             }
@@ -230,11 +234,12 @@ namespace DevExpress.XtraGrid
             if (hook != null && (parent ?? followed) != null)
                 ((ICurrencyManagerProvider)(parent ?? followed)).CurrencyManager.MetaDataChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), related, hook);
             if (parent == null || relation == null) return;
-            if (followed != null) { followed.CurrentChanged -= FollowParent; followed.DataSourceChanged -= FollowParent; }
+            if (followed != null) { followed.CurrentChanged -= FollowParent; followed.PositionChanged -= FollowMoved; followed.DataSourceChanged -= FollowParent; }
             followed = parent;
             related.DataSource = null;
             related.DataMember = "";
             followed.CurrentChanged += FollowParent;
+            followed.PositionChanged += FollowMoved;
             followed.DataSourceChanged += FollowParent;
             FollowParent(null, null);
         }
@@ -243,9 +248,25 @@ namespace DevExpress.XtraGrid
         // PositionChanged, so a handler reading Current fails: it is put on the first row before the new list comes.
         static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance);
 
+        // Mono's CurrencyManager raises PositionChanged but no CurrentChanged when a list gets its first row: a move to
+        // another row than the one followed is followed too.
+        DataRow followedRow;
+
+        void FollowMoved(object sender, EventArgs e)
+        {
+            if (RowOf(followed) != followedRow) FollowParent(sender, e);
+        }
+
+        static DataRow RowOf(BindingSource bs)
+        {
+            var row = bs.Position >= 0 && bs.Position < bs.Count ? bs[bs.Position] as DataRowView : null;
+            return row == null ? null : row.Row;
+        }
+
         void FollowParent(object sender, EventArgs e)
         {
             var row = followed.Position >= 0 && followed.Position < followed.Count ? followed[followed.Position] as DataRowView : null;
+            followedRow = row == null ? null : row.Row;
             var bs = (BindingSource)dataSource;
             var view = ChildView(row, relation);
             if (view != null && view.Count > 0 && bs.Position < 0 && ListPosition != null) ListPosition.SetValue(bs.CurrencyManager, 0);
@@ -558,7 +579,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 grid = g;
                 g.CellFormatting += OnCellFormatting;
-                g.CellParsing += OnCellParsing;
                 g.CellPainting += OnCellPainting;
                 g.CellMouseClick += OnCellMouseClick;
                 g.DataError += (s, e) => e.ThrowException = false;
@@ -605,8 +625,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var p = props == null || string.IsNullOrEmpty(c.FieldName) ? null : props.Find(c.FieldName, true);
                 bool check = p != null && p.PropertyType == typeof(bool) && !(c.ColumnEdit is RepositoryItemGridLookUpEdit);
-                DataGridViewColumn col = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                DataGridViewColumn col = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                 col.DataPropertyName = c.FieldName;
+                if (p != null) col.ValueType = p.PropertyType;
                 col.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
                 col.Tag = c;
                 col.DefaultCellStyle.Format = c.FormatString;
@@ -667,13 +688,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs());
         }
 
-        void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        // Mono's DataGridView never raises CellParsing, and its text cells take every value as an object: they ask the view
+        // to read typed text back as the type of the bound field (the column's ValueType).
+        class TextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var c = OwningColumn == null ? null : OwningColumn.Tag as GridColumn;
+                var type = c == null ? null : OwningColumn.ValueType;
+                var e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, type, cellStyle);
+                if (type != null && c.View != null) c.View.OnCellParsing(e);
+                return e.ParsingApplied ? e.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
             var text = e.Value as string;
             var c = ColumnAt(e.ColumnIndex);
             var edit = c == null ? null : c.ColumnEdit as RepositoryItemTextEdit;
             var type = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            if (text == null || type == typeof(string) || !(type.IsPrimitive || type == typeof(decimal))) return;
+            // Empty text is no value (the cell's NullValue), as in .NET; other text is read by number columns only.
+            if (text == null || (text.Length > 0 && !(type.IsPrimitive || type == typeof(decimal)))) return;
             decimal d;
             if (string.IsNullOrWhiteSpace(text)) e.Value = DBNull.Value;
             else if (RepositoryItemTextEdit.TryParseNumber(text, out d, edit != null && edit.IsPercent)) e.Value = Convert.ChangeType(d, type, CultureInfo.CurrentCulture);

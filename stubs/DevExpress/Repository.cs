@@ -230,7 +230,23 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool ValidateOnEnterKey { get; set; }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
+        // A BindingSource given new rows (a member's cards) shows the editor's value again, as a new data source does.
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                var list = dataSource as IBindingList;
+                if (list != null) list.ListChanged -= OnListChanged;
+                dataSource = value;
+                list = value as IBindingList;
+                if (list != null) list.ListChanged += OnListChanged;
+                OnChanged();
+            }
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e) { OnChanged(); }
+
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnChanged(); } }
         public GridView View { get { return view ?? (view = new GridView()); } set { view = value; } }

@@ -199,10 +199,11 @@ namespace Welnelio.Beauty.Server
             return new[] { recharge, bonus, paid, returned, recharge + bonus - paid + returned };
         }
 
-        /// <summary>Brings the values the server computes up to date in a stored row before it is sent.</summary>
+        /// <summary>Brings the values the server computes, and the names it joins, up to date in a stored row before it is sent.</summary>
         public static void Derive(DataRow r)
         {
             string table = r.Table.TableName;
+            Fill(r);
             if (SalesBills.Contains(table))
             {
                 decimal paid = Paid(table, r[Keys[table]]);

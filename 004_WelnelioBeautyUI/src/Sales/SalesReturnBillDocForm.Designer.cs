@@ -304,7 +304,7 @@ namespace Welnelio.Beauty.UI.Sales
             this._ProductGridControlEx.DataSource = this.ProductItemBindingSource;
             this._ProductGridControlEx.Dock = System.Windows.Forms.DockStyle.Fill;
             gridLevelNode1.LevelTemplate = this.gridView4;
-            gridLevelNode1.RelationName = "FK_SalesReturnProductItem_SalesBatchQty";
+            gridLevelNode1.RelationName = "FK_SalesReturnProductItem_SalesReturnBatchQty";
             this._ProductGridControlEx.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
             gridLevelNode1});
             this._ProductGridControlEx.Location = new System.Drawing.Point(0, 0);
