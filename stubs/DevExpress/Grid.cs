@@ -206,8 +206,8 @@ namespace DevExpress.XtraGrid
                 var child = new BindingSource();
                 string relation = node.RelationName;
                 DataRow seen = null;
-                EventHandler sync = (s, e) => { var row = master.Current as DataRowView; seen = row == null ? null : row.Row; child.DataSource = ChildView(row, relation); };
-                EventHandler moved = (s, e) => { if (RowOf(master) != seen) sync(s, e); };
+                EventHandler sync = (s, e) => { var row = CurrentView(master); seen = row?.Row; child.DataSource = ChildView(row, relation); };
+                EventHandler moved = (s, e) => { if (CurrentView(master)?.Row != seen) sync(s, e); };
                 master.CurrentChanged += sync;
                 master.PositionChanged += moved;
                 g.Disposed += (s, e) => { master.CurrentChanged -= sync; master.PositionChanged -= moved; };
@@ -254,19 +254,18 @@ namespace DevExpress.XtraGrid
 
         void FollowMoved(object sender, EventArgs e)
         {
-            if (RowOf(followed) != followedRow) FollowParent(sender, e);
+            if (CurrentView(followed)?.Row != followedRow) FollowParent(sender, e);
         }
 
-        static DataRow RowOf(BindingSource bs)
+        static DataRowView CurrentView(BindingSource bs)
         {
-            var row = bs.Position >= 0 && bs.Position < bs.Count ? bs[bs.Position] as DataRowView : null;
-            return row == null ? null : row.Row;
+            return bs.Position >= 0 && bs.Position < bs.Count ? bs[bs.Position] as DataRowView : null;
         }
 
         void FollowParent(object sender, EventArgs e)
         {
-            var row = followed.Position >= 0 && followed.Position < followed.Count ? followed[followed.Position] as DataRowView : null;
-            followedRow = row == null ? null : row.Row;
+            var row = CurrentView(followed);
+            followedRow = row?.Row;
             var bs = (BindingSource)dataSource;
             var view = ChildView(row, relation);
             if (view != null && view.Count > 0 && bs.Position < 0 && ListPosition != null) ListPosition.SetValue(bs.CurrencyManager, 0);
