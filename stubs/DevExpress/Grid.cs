@@ -693,6 +693,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
+                // A cell without a value that is left with no text stays without one (a line left untouched stays unchanged).
+                if ("".Equals(formattedValue) && (Value == null || Value is DBNull)) return DBNull.Value;
                 var c = OwningColumn == null ? null : OwningColumn.Tag as GridColumn;
                 var type = c == null ? null : OwningColumn.ValueType;
                 var e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, type, cellStyle);
@@ -707,8 +709,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(e.ColumnIndex);
             var edit = c == null ? null : c.ColumnEdit as RepositoryItemTextEdit;
             var type = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            // Empty text is no value (the cell's NullValue), as in .NET; other text is read by number columns only.
-            if (text == null || (text.Length > 0 && !(type.IsPrimitive || type == typeof(decimal)))) return;
+            if (text == null || type == typeof(string) || !(type.IsPrimitive || type == typeof(decimal))) return;
             decimal d;
             if (string.IsNullOrWhiteSpace(text)) e.Value = DBNull.Value;
             else if (RepositoryItemTextEdit.TryParseNumber(text, out d, edit != null && edit.IsPercent)) e.Value = Convert.ChangeType(d, type, CultureInfo.CurrentCulture);
