@@ -205,13 +205,8 @@ namespace DevExpress.XtraGrid
                 var master = (BindingSource)source;
                 var child = new BindingSource();
                 string relation = node.RelationName;
-                DataRow seen = null;
-                EventHandler sync = (s, e) => { var row = CurrentView(master); seen = row?.Row; child.DataSource = ChildView(row, relation); };
-                EventHandler moved = (s, e) => { if (CurrentView(master)?.Row != seen) sync(s, e); };
-                master.CurrentChanged += sync;
-                master.PositionChanged += moved;
-                g.Disposed += (s, e) => { master.CurrentChanged -= sync; master.PositionChanged -= moved; };
-                sync(null, null);
+                Action unwatch = WatchCurrent(master, row => child.DataSource = ChildView(row, relation));
+                g.Disposed += (s, e) => unwatch();
                 ((GridView)node.LevelTemplate).Attach(g, child);
             }
             EmbeddedNavigator.SendToBack();
@@ -220,6 +215,7 @@ namespace DevExpress.XtraGrid
         }
 
         BindingSource hooked, followed;
+        Action unfollow;
         string relation;
 
         // Mono also drops the relation name when the data source is set after it, so the name is kept when it is set.
@@ -234,38 +230,43 @@ namespace DevExpress.XtraGrid
             if (hook != null && (parent ?? followed) != null)
                 ((ICurrencyManagerProvider)(parent ?? followed)).CurrencyManager.MetaDataChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), related, hook);
             if (parent == null || relation == null) return;
-            if (followed != null) { followed.CurrentChanged -= FollowParent; followed.PositionChanged -= FollowMoved; followed.DataSourceChanged -= FollowParent; }
+            if (followed != null) { unfollow(); followed.DataSourceChanged -= FollowParent; }
             followed = parent;
             related.DataSource = null;
             related.DataMember = "";
-            followed.CurrentChanged += FollowParent;
-            followed.PositionChanged += FollowMoved;
             followed.DataSourceChanged += FollowParent;
-            FollowParent(null, null);
+            unfollow = WatchCurrent(followed, FollowRow);
         }
 
         // Mono's CurrencyManager, reset from an empty list to one with rows, stays at position -1 while it raises
         // PositionChanged, so a handler reading Current fails: it is put on the first row before the new list comes.
         static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance);
 
-        // Mono's CurrencyManager raises PositionChanged but no CurrentChanged when a list gets its first row: a move to
-        // another row than the one followed is followed too.
-        DataRow followedRow;
-
-        void FollowMoved(object sender, EventArgs e)
-        {
-            if (CurrentView(followed)?.Row != followedRow) FollowParent(sender, e);
-        }
-
         static DataRowView CurrentView(BindingSource bs)
         {
             return bs.Position >= 0 && bs.Position < bs.Count ? bs[bs.Position] as DataRowView : null;
         }
 
+        // Gives follow the current row now and whenever it changes; Mono's CurrencyManager raises PositionChanged but no
+        // CurrentChanged when a list gets its first row, so a move onto another row counts too. Returns what unhooks it.
+        static Action WatchCurrent(BindingSource bs, Action<DataRowView> follow)
+        {
+            DataRow seen = null;
+            EventHandler changed = (s, e) => { var row = CurrentView(bs); seen = row?.Row; follow(row); };
+            EventHandler moved = (s, e) => { if (CurrentView(bs)?.Row != seen) changed(s, e); };
+            bs.CurrentChanged += changed;
+            bs.PositionChanged += moved;
+            changed(null, null);
+            return () => { bs.CurrentChanged -= changed; bs.PositionChanged -= moved; };
+        }
+
         void FollowParent(object sender, EventArgs e)
         {
-            var row = CurrentView(followed);
-            followedRow = row?.Row;
+            FollowRow(CurrentView(followed));
+        }
+
+        void FollowRow(DataRowView row)
+        {
             var bs = (BindingSource)dataSource;
             var view = ChildView(row, relation);
             if (view != null && view.Count > 0 && bs.Position < 0 && ListPosition != null) ListPosition.SetValue(bs.CurrencyManager, 0);
