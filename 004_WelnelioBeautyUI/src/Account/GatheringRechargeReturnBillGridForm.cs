@@ -170,9 +170,9 @@ namespace Welnelio.Beauty.UI.Account
             decimal val = ReducedAmount + CashAmount + CustomerCardAmount + BankCardAmount + CouponAmount + PointAmount;
 
 
-            // Refund rows are negative, so a total above zero means the refund split is not valid
-            // and nothing is saved. A total of exactly zero still passes.
-            if (val > 0)//验证输入金额
+            // Refund rows are negative, so a total of zero or above means no valid refund was
+            // entered and nothing is saved.
+            if (val >= 0)//验证输入金额
             {
                 ShowWarning("验证不通过：请输入退款金额");
                 return;
