@@ -307,6 +307,11 @@ namespace Welnelio.Beauty.UI.Account
                 // stays at -1 and is not written.
                 if (customerCardAmount > 0)
                 {
+                    if (_CustomerCardGridLookUpEditEx.EditValue + "" == "")
+                    {
+                        this.ShowWarning("验证不通过：请选择会员卡");
+                        return;
+                    }
                     customerCardID = Convert.ToInt32(_CustomerCardGridLookUpEditEx.EditValue);
                 }
 
