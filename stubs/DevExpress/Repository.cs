@@ -266,19 +266,11 @@ namespace DevExpress.XtraEditors.Repository
             return c;
         }
 
-        // The rows of DataSource as a bindable list (DataRow arrays are copied into a table).
+        // The rows of DataSource as a bindable list.
         internal IList List
         {
             get
             {
-                var rows = dataSource as DataRow[];
-                if (rows != null)
-                {
-                    if (rows.Length == 0) return new DataTable().DefaultView;
-                    var t = rows[0].Table.Clone();
-                    foreach (var r in rows) t.ImportRow(r);
-                    return t.DefaultView;
-                }
                 var table = dataSource as DataTable;
                 if (table != null) return table.DefaultView;
                 return dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList;

@@ -30,10 +30,9 @@ namespace Welnelio.Beauty.UI.ControlEx
             gridColumn2.VisibleIndex = 1;
             this.Properties.View.Columns.AddRange(new GridColumn[] { gridColumn2 });
 
-            // DataTable.Select returns a DataRow[] rather than the table, so the source becomes an
-            // array snapshot. Later changes to DT are not reflected, and the filter depends on the
-            // exact name text.
-            this.Properties.DataSource = DT.Select("CommissionTypeName<>'服务费提成'");
+            // A DataView over DT applies the exclusion filter while keeping the columns bindable,
+            // in the key order that Select gave, and the filter depends on the exact name text.
+            this.Properties.DataSource = new DataView(DT, "CommissionTypeName<>'服务费提成'", "CommissionTypeCode", DataViewRowState.CurrentRows);
             this.Properties.DisplayMember = "CommissionTypeName";
             // The value is the code, not an ID, unlike the other lookups. Bound fields must hold
             // CommissionTypeCode values.
