@@ -36,6 +36,7 @@ namespace Welnelio.Beauty.UI.ControlEx
             // Column widths are fitted after a subclass has added its columns and set the data
             // source, because it calls this method last.
             this.Properties.View.BestFitColumns();
+            this.KeyDown -= new KeyEventHandler(GridLookUpEditEx_KeyDown);
             this.KeyDown += new KeyEventHandler(GridLookUpEditEx_KeyDown);
         }
 
