@@ -162,7 +162,8 @@ namespace Welnelio.Beauty.UI.Sales
                 HeaderRow.SetColumnError(tbl.RechargeAmountColumn, ExceptionMessage);
                 // Only the case where both are zero is rejected. A top-up with no bonus, or a
                 // bonus with no top-up, passes.
-                if (HeaderRow.RechargeAmount == 0 && HeaderRow.Bonus == 0)
+                if ((HeaderRow.IsRechargeAmountNull() || HeaderRow.RechargeAmount == 0)
+                    && (HeaderRow.IsBonusNull() || HeaderRow.Bonus == 0))
                 {
                     ExceptionMessage = "验证不通过：【充值金额】和【赠送金额】不能同时为空。";
                     HeaderRow.SetColumnError(tbl.RechargeAmountColumn, ExceptionMessage);
@@ -211,7 +212,8 @@ namespace Welnelio.Beauty.UI.Sales
                 // negative amounts may be saved without a card.
                 if (!HeaderRow.IsRechargeAmountNull() || !HeaderRow.IsBonusNull())
                 {
-                    if (HeaderRow.RechargeAmount > 0 || HeaderRow.Bonus > 0)
+                    if ((!HeaderRow.IsRechargeAmountNull() && HeaderRow.RechargeAmount > 0)
+                        || (!HeaderRow.IsBonusNull() && HeaderRow.Bonus > 0))
                     {
                         if (HeaderRow.IsCustomerCardIDNull())
                         {
