@@ -258,13 +258,25 @@ namespace Welnelio.Beauty.UI.Sales
                             // A package line matches only when package bill, service and price all
                             // agree, and the price compared is the line's OriginaPrice, not Price.
                             // The first match decides. If its remaining Qty is lower than the
-                            // line's Qty the bill is rejected, for example 2 left against 3
-                            // requested.
+                            // line's Qty plus the Qty of earlier matching lines the bill is
+                            // rejected, for example 2 left against 3 requested.
                             if (CustomerPakcageRow.SalesPackageBillID == Row.SalesPackageBillID
                                 && CustomerPakcageRow.ServiceID == Row.ServiceID
                                 && CustomerPakcageRow.Price == Row.OriginaPrice)
                             {
-                                if (CustomerPakcageRow.Qty < Row.Qty)
+                                decimal UsedQty = Row.Qty;
+                                foreach (SalesBillDataSet.SalesServiceItemRow PrevRow in SalesServiceItemDT)
+                                {
+                                    if (PrevRow == Row) break;
+                                    if (PrevRow.RowState != DataRowState.Deleted && !PrevRow.IsSalesPackageBillIDNull()
+                                        && PrevRow.SalesPackageBillID == Row.SalesPackageBillID
+                                        && PrevRow.ServiceID == Row.ServiceID
+                                        && PrevRow.OriginaPrice == Row.OriginaPrice)
+                                    {
+                                        UsedQty += PrevRow.Qty;
+                                    }
+                                }
+                                if (CustomerPakcageRow.Qty < UsedQty)
                                 {
                                     Message = "验证不通过：该套餐【服务项目】数量不够。";
                                     Row.SetColumnError(SalesServiceItemDT.QtyColumn, Message);
@@ -662,23 +674,27 @@ namespace Welnelio.Beauty.UI.Sales
 
         private void _ServiceGridView_MouseDown(object sender, MouseEventArgs e)
         {
-            // The hit test and the row lookup are taken from the service commission view, although
-            // this handler is attached to the service item view.
-            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo _GridHitInfo = _ServcieCommGridView.CalcHitInfo(e.X, e.Y);
-            System.Data.DataRow Row = _ServcieCommGridView.GetRow(_GridHitInfo.RowHandle) as System.Data.DataRow;
-            if (Row!=null)
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo _GridHitInfo = _ServiceGridView.CalcHitInfo(e.X, e.Y);
+            System.Data.DataRowView Row = _ServiceGridView.GetRow(_GridHitInfo.RowHandle) as System.Data.DataRowView;
+            // A line with a package number locks the listed columns; any other line, and the
+            // new-item row, unlocks them.
+            if (Row!=null && Row["SalesPackageBillNumber"].ToString()!="")
             {
-                // This compares object references with an empty string, not the text. Any value
-                // that is not that same string object, DBNull included, locks the listed columns,
-                // and nothing here unlocks them again.
-                if(Row["SalesPackageBillNumber"]!=(object)""){
-                    colServiceID.OptionsColumn.AllowEdit = false;
-                    colSalesMethodCode.OptionsColumn.AllowEdit = false;
-                    colOriginaPrice.OptionsColumn.AllowEdit = false;
-                    colAllowDiscount.OptionsColumn.AllowEdit = false;
-                    colDiscount.OptionsColumn.AllowEdit = false;
-                    colPrice.OptionsColumn.AllowEdit = false;
-                }
+                colServiceID.OptionsColumn.AllowEdit = false;
+                colSalesMethodCode.OptionsColumn.AllowEdit = false;
+                colOriginaPrice.OptionsColumn.AllowEdit = false;
+                colAllowDiscount.OptionsColumn.AllowEdit = false;
+                colDiscount.OptionsColumn.AllowEdit = false;
+                colPrice.OptionsColumn.AllowEdit = false;
+            }
+            else
+            {
+                colServiceID.OptionsColumn.AllowEdit = true;
+                colSalesMethodCode.OptionsColumn.AllowEdit = true;
+                colOriginaPrice.OptionsColumn.AllowEdit = true;
+                colAllowDiscount.OptionsColumn.AllowEdit = true;
+                colDiscount.OptionsColumn.AllowEdit = true;
+                colPrice.OptionsColumn.AllowEdit = true;
             }
         }
 
