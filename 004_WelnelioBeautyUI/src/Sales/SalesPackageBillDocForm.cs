@@ -533,10 +533,10 @@ namespace Welnelio.Beauty.UI.Sales
             if(_SalesPackageBillMode.HeaderRow.IsCustomerCardIDNull() == false)
             {
                 gatheringBillGridForm._RechargeCustomerCardID = _SalesPackageBillMode.HeaderRow.CustomerCardID;
-                // When a card is linked, the header's Bonus is passed as the money to add to that
-                // card. This reads Bonus directly, so Bonus must not be null whenever
-                // CustomerCardID is set.
-                gatheringBillGridForm._RechargeCustomerCardMoney = _SalesPackageBillMode.HeaderRow.Bonus;
+                // When a card is linked, the header's Bonus, if set, is passed as the money to add
+                // to that card.
+                if (_SalesPackageBillMode.HeaderRow.IsBonusNull() == false)
+                    gatheringBillGridForm._RechargeCustomerCardMoney = _SalesPackageBillMode.HeaderRow.Bonus;
             }
             if (gatheringBillGridForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
