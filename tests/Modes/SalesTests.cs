@@ -126,6 +126,19 @@ namespace Welnelio.Beauty.Tests.Modes
         }
 
         [Fact]
+        public void TopUp_WithNoRechargeAndTheBonusCleared_IsRefusedWithAWarning()
+        {
+            using (CustomerRechargeDocForm form = Forms.Open(new CustomerRechargeDocForm(0, UI.Main.DocEditMode.New, null)))
+            {
+                SalesPackageBillMode mode = (SalesPackageBillMode)Forms.Field(form, "_SalesPackageBillMode");
+                mode.HeaderRow.SetBonusNull();
+                mode.HeaderRow.EndEdit();
+
+                Assert.Equal(new[] { "验证不通过：【充值金额】和【赠送金额】不能同时为空。" }, Forms.Answer(() => Forms.Call(form, "ValidateData")));
+            }
+        }
+
+        [Fact]
         public void TopUpRefund_SettledInItsDialog_LowersTheBalance()
         {
             int card = TestData.NewCard(1);
@@ -140,6 +153,7 @@ namespace Welnelio.Beauty.Tests.Modes
             using (UI.Account.GatheringRechargeReturnBillGridForm dialog = Forms.Open(new UI.Account.GatheringRechargeReturnBillGridForm(
                 refund.HeaderRow.SalesPackageBillID, BillTypeCode.SalesPackageBill, refund.HeaderRow.SalesPackageBillNumber)))
             {
+                Assert.Equal(new[] { "验证不通过：请输入退款金额" }, Forms.Answer(() => Forms.Call(dialog, "OK")));
                 Forms.Call(dialog, "_AddBtn_Cash_Click", null, null);
                 Assert.Equal(new[] { "结算成功！" }, Forms.Answer(() => Forms.Call(dialog, "OK")));
             }
