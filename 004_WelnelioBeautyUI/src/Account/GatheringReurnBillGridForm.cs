@@ -536,6 +536,11 @@ namespace Welnelio.Beauty.UI.Account
                 return;
             }
 
+            if (this._CustomerCardGridLookUpEditEx.EditValue + "" == "")
+            {
+                this.ShowWarning("验证不通过：请选择会员卡");
+                return;
+            }
             decimal Amount = Convert.ToDecimal(this._PayCustomerCardTextEdit.EditValue);
             int CustomerCardID = Convert.ToInt32(this._CustomerCardGridLookUpEditEx.EditValue);
             this.AddPay("会员卡", Amount, "卡余额：" + this._CustomerCardBalance.ToString("C2"), CustomerCardID);
