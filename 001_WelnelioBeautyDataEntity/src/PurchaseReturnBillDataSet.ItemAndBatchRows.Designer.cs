@@ -218,9 +218,7 @@ namespace Welnelio.Beauty.DataEntity {
                     }
                 }
                 set {
-                    // Assigning a null string stores a null reference in the column, not DBNull.
-                    // IsBatchNumberNull treats both as missing, but clearing the field is clearer
-                    // through SetBatchNumberNull.
+                    // Assigning null stores DBNull, the same as SetBatchNumberNull.
                     this[this.tablePurchaseReturnBatchQty.BatchNumberColumn] = value;
                 }
             }

@@ -11,7 +11,7 @@ namespace Welnelio.Beauty.UI.ControlEx
     public class CommissionTypeGridLookUpEditEx : GridLookUpEditEx
     {
         /// <summary>
-        /// Binds every commission type except the one whose name is the literal in the Select
+        /// Binds every commission type except the one whose name is the literal in the DataView
         /// filter below. Use DataBindAll when that row must be included.
         /// </summary>
         public override void DataBind()
