@@ -58,7 +58,7 @@ namespace Welnelio.Beauty.UI.Account
 			LoadData();
 			///结算时是卡余额，设置为会员卡付款  如果2类都没有余额则设置为现金付款 
 			decimal cardBalance = 0;
-			decimal nowUnpaid = GetNowUnPay();
+			GetNowUnPay();
 			try
 			{
 				// The balance editor may hold no value, so a failed conversion leaves the balance

@@ -66,7 +66,6 @@ namespace Welnelio.Beauty.UI.Customers
         {
             CustomerCardDataSet.CustomerCardRow row;
             CustomerCardLevelDataSet.CustomerCardLevelDataTable levelTable;
-            Exception exp;
 
             // The three column checks are separate ifs, not else-ifs, but only one can match a
             // given event since each compares against a different column.
@@ -108,14 +107,13 @@ namespace Welnelio.Beauty.UI.Customers
                 }
                 catch (Exception ex)
                 {
-                    exp = ex;
                     if (Context.SaveException)
                     {
-                        Utility.SaveException(exp, "发卡修改卡级别，带出级别信息出错：");
+                        Utility.SaveException(ex, "发卡修改卡级别，带出级别信息出错：");
                     }
                     // Rethrowing the captured exception resets its stack trace to this line; the
                     // finally block still runs first and reattaches the handler.
-                    throw exp;
+                    throw ex;
                 }
                 finally
                 {
@@ -175,12 +173,11 @@ namespace Welnelio.Beauty.UI.Customers
                 }
                 catch (Exception ex)
                 {
-                    exp = ex;
                     if (Context.SaveException)
                     {
-                        Utility.SaveException(exp, "发卡修改手机号码，带出会员信息出错：");
+                        Utility.SaveException(ex, "发卡修改手机号码，带出会员信息出错：");
                     }
-                    throw exp;
+                    throw ex;
                 }
                 finally
                 {
@@ -236,12 +233,11 @@ namespace Welnelio.Beauty.UI.Customers
                 }
                 catch (Exception ex)
                 {
-                    exp = ex;
                     if (Context.SaveException)
                     {
-                        Utility.SaveException(exp, "发卡修改会员卡ID，带出会员信息出错：");
+                        Utility.SaveException(ex, "发卡修改会员卡ID，带出会员信息出错：");
                     }
-                    throw exp;
+                    throw ex;
                 }
                 finally
                 {

@@ -108,8 +108,6 @@ namespace Welnelio.Beauty.UI.Info
         private void SetServiceCommission(int ServiceID, string ServiceName, string ServiceNumber)
         {
             int? _BranchID = null;
-            decimal _Percent = 0;
-            decimal _Amount = 0;
             // Commission type is always None for rows made here. Sales method stays None unless the
             // editor holds a value.
             CommissionTypeCode _CommissionTypeCode = CommissionTypeCode.None;
@@ -150,7 +148,7 @@ namespace Welnelio.Beauty.UI.Info
             // Commits the pending grid edit first, so the null checks see the value the user just
             // typed.
             this._ServiceCommissionBindingSource.EndEdit();
-            ServiceCommissionDataSet.ServiceCommissionDataTable DT = (ServiceCommissionDataSet.ServiceCommissionDataTable)_ServiceCommissionMode.ServiceCommissionDT;
+            ServiceCommissionDataSet.ServiceCommissionDataTable DT = _ServiceCommissionMode.ServiceCommissionDT;
             foreach (ServiceCommissionDataSet.ServiceCommissionRow _ServiceCommissionRow in DT)
             {
                 if (_ServiceCommissionRow.RowState != DataRowState.Deleted)

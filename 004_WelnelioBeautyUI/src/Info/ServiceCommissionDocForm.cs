@@ -343,7 +343,7 @@ namespace Welnelio.Beauty.UI.Info
                     if (DataRowView != null)
                     {
                         String CommissionTypeCode = "" + DataRowView["CommissionTypeCode"];
-                        if (CommissionTypeCode.ToString() != DataEntity.CommissionTypeCode.BySalesPercent.ToString())
+                        if (CommissionTypeCode != DataEntity.CommissionTypeCode.BySalesPercent.ToString())
                         {
                             DataRowView["Percent"] = DBNull.Value;
                             DataRowView.EndEdit();

@@ -39,9 +39,7 @@ namespace Welnelio.Beauty.UI.Permission
         /// </summary>
         public override IPermission CreatePermission()
         {
-            PrincipalPermissionEx permission = null;
-            permission = new PrincipalPermissionEx(Module, Operation);
-            return permission;
+            return new PrincipalPermissionEx(Module, Operation);
         }
         #endregion
     }
