@@ -169,10 +169,9 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(tabs);
             foreach (var p in Pages)
             {
-                var target = p;
                 var tab = new Label { Text = p.Text, AutoSize = true, Padding = new Padding(8, 4, 8, 4), Margin = new Padding(0) };
                 if (p == page) { tab.BackColor = BackColor; tab.Font = new Font(Font, FontStyle.Bold); }
-                tab.Click += (s, e) => SelectedPage = target;
+                tab.Click += (s, e) => SelectedPage = p;
                 tabs.Controls.Add(tab);
             }
             if (page != null)
@@ -182,14 +181,13 @@ namespace DevExpress.XtraBars.Ribbon
                     var buttons = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(0), MinimumSize = new Size(60, 70) };
                     foreach (var item in g.ItemLinks)
                     {
-                        var it = item;
                         var b = new Button { Height = 66, FlatStyle = FlatStyle.Flat, TextImageRelation = TextImageRelation.ImageAboveText, Margin = new Padding(1) };
                         b.FlatAppearance.BorderSize = 0;
-                        b.Click += (s, e) => it.PerformClick();
-                        b.Disposed += (s, e) => it.Buttons.Remove(b);
-                        it.Buttons.Add(b);
+                        b.Click += (s, e) => item.PerformClick();
+                        b.Disposed += (s, e) => item.Buttons.Remove(b);
+                        item.Buttons.Add(b);
                         buttons.Controls.Add(b);
-                        it.Update();
+                        item.Update();
                     }
                     group.Controls.Add(buttons);
                     group.Controls.Add(new Label { Text = g.Text, AutoSize = true, Anchor = AnchorStyles.None, ForeColor = SystemColors.GrayText });

@@ -221,10 +221,9 @@ namespace DevExpress.XtraEditors
                 shown = want;
                 foreach (var eb in want)
                 {
-                    var button = eb;
                     var b = new Button { Dock = DockStyle.Right, Width = 20, Image = eb.Image, TabStop = false };
-                    if (eb.Image == null) b.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, button.Glyph, Font, b.ClientRectangle, b.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-                    b.Click += (s, e) => Press(button);
+                    if (eb.Image == null) b.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, eb.Glyph, Font, b.ClientRectangle, b.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    b.Click += (s, e) => Press(eb);
                     buttons.Add(b);
                     Controls.Add(b);
                 }

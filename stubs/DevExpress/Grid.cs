@@ -76,12 +76,11 @@ namespace DevExpress.XtraEditors
             Height = 24;
             foreach (var b in Buttons.All.Reverse())
             {
-                var nb = b;
                 b.Ui.Click += (s, e) =>
                 {
-                    var args = new NavigatorButtonClickEventArgs(nb);
+                    var args = new NavigatorButtonClickEventArgs(b);
                     ButtonClick?.Invoke(this, args);
-                    if (!args.Handled) Perform?.Invoke(nb.ButtonType);
+                    if (!args.Handled) Perform?.Invoke(b.ButtonType);
                 };
                 Controls.Add(b.Ui);
             }
@@ -526,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        const int InvalidRowHandle = -2147483648;
+        const int InvalidRowHandle = int.MinValue;
         DataGridView grid;
         object source;
         string viewCaption;

@@ -13,7 +13,7 @@ namespace Welnelio.Beauty.Server
 {
     public static class Db
     {
-        static DataSet S;
+        static DataSet Store;
         static string DataFile;
         /// <summary>Key column of every stored table: the autoincrement column of its typed table, else its XxxCode.</summary>
         static readonly Dictionary<string, string> Keys = new Dictionary<string, string>();
@@ -55,7 +55,7 @@ namespace Welnelio.Beauty.Server
         /// <summary>Builds the store's schema and loads the data file, or the seed when there is no data file yet.</summary>
         public static void Open(string dataFile, Stream seed)
         {
-            S = new DataSet("Store");
+            Store = new DataSet("Store");
             Keys.Clear();
             Links.Clear();
             foreach (Type type in typeof(Context).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(DataSet))).OrderBy(t => t.Name))
@@ -63,7 +63,7 @@ namespace Welnelio.Beauty.Server
                 DataSet ds = (DataSet)Activator.CreateInstance(type);
                 foreach (DataTable t in ds.Tables)
                 {
-                    DataTable st = S.Tables[t.TableName] ?? S.Tables.Add(t.TableName);
+                    DataTable st = Store.Tables[t.TableName] ?? Store.Tables.Add(t.TableName);
                     foreach (DataColumn c in t.Columns)
                     {
                         if (!st.Columns.Contains(c.ColumnName)) st.Columns.Add(c.ColumnName, c.DataType);
@@ -78,44 +78,44 @@ namespace Welnelio.Beauty.Server
                 }
             }
             // server-only: configuration values, stored files, and the settlement a point row belongs to
-            DataTable config = S.Tables.Add("Config");
+            DataTable config = Store.Tables.Add("Config");
             foreach (string c in new[] { "ConfigCode", "Name", "Value" }) config.Columns.Add(c);
             Keys["Config"] = "ConfigCode";
-            DataTable file = S.Tables.Add("File");
+            DataTable file = Store.Tables.Add("File");
             file.Columns.Add("Name");
             file.Columns.Add("Data", typeof(byte[]));
             Keys["File"] = "Name";
-            S.Tables["Point"].Columns.Add("GatheringBillID", typeof(int));
+            Store.Tables["Point"].Columns.Add("GatheringBillID", typeof(int));
             foreach (KeyValuePair<string, string> k in Keys)
-                S.Tables[k.Key].PrimaryKey = new[] { S.Tables[k.Key].Columns[k.Value] };
+                Store.Tables[k.Key].PrimaryKey = new[] { Store.Tables[k.Key].Columns[k.Value] };
             DataFile = Path.GetFullPath(dataFile);
             if (File.Exists(DataFile))
-                S.ReadXml(DataFile, XmlReadMode.IgnoreSchema);
+                Store.ReadXml(DataFile, XmlReadMode.IgnoreSchema);
             else
             {
-                S.ReadXml(seed, XmlReadMode.IgnoreSchema);
+                Store.ReadXml(seed, XmlReadMode.IgnoreSchema);
                 Save();
             }
-            S.AcceptChanges();
+            Store.AcceptChanges();
         }
 
         public static void Save()
         {
-            S.AcceptChanges();
+            Store.AcceptChanges();
             string dir = Path.GetDirectoryName(DataFile);
             if (dir != "") Directory.CreateDirectory(dir);
-            S.WriteXml(DataFile + ".tmp", XmlWriteMode.WriteSchema);
+            Store.WriteXml(DataFile + ".tmp", XmlWriteMode.WriteSchema);
             if (File.Exists(DataFile)) File.Delete(DataFile);
             File.Move(DataFile + ".tmp", DataFile);
         }
 
         public static string FilePath => DataFile;
 
-        public static DataTable T(string table) => S.Tables[table];
+        public static DataTable T(string table) => Store.Tables[table];
         public static string Key(string table) => Keys[table];
-        public static IEnumerable<DataRow> All(string table) => S.Tables[table].Rows.Cast<DataRow>();
+        public static IEnumerable<DataRow> All(string table) => Store.Tables[table].Rows.Cast<DataRow>();
         public static IEnumerable<DataRow> Where(string table, string col, object v) => All(table).Where(r => Eq(r[col], v));
-        public static DataRow Find(string table, object key) => key == null || key is DBNull ? null : S.Tables[table].Rows.Find(key);
+        public static DataRow Find(string table, object key) => key == null || key is DBNull ? null : Store.Tables[table].Rows.Find(key);
 
         public static int NextId(string table)
         {
@@ -236,7 +236,7 @@ namespace Welnelio.Beauty.Server
                     if (t.Columns.Contains(kv[0]) && src.Columns.Contains(kv[kv.Length - 1])) r[kv[0]] = s[kv[kv.Length - 1]];
                 }
             }
-            if (t.Columns.Contains("BillID") && t.Columns.Contains("BillNumber") && BillTypes.Contains(Str(r["BillTypeCode"])) && S.Tables.Contains(Str(r["BillTypeCode"])))
+            if (t.Columns.Contains("BillID") && t.Columns.Contains("BillNumber") && BillTypes.Contains(Str(r["BillTypeCode"])) && Store.Tables.Contains(Str(r["BillTypeCode"])))
             {
                 DataRow bill = Find(Str(r["BillTypeCode"]), r["BillID"]);
                 if (bill != null) r["BillNumber"] = bill[Str(r["BillTypeCode"]) + "Number"];
@@ -501,7 +501,7 @@ namespace Welnelio.Beauty.Server
         static bool Used(string table, object id, string[] ignore)
         {
             string key = Keys[table];
-            return S.Tables.Cast<DataTable>().Where(t => t.TableName != table && !ignore.Contains(t.TableName) && !Links.Any(l => l[0] == table && l[2] == t.TableName))
+            return Store.Tables.Cast<DataTable>().Where(t => t.TableName != table && !ignore.Contains(t.TableName) && !Links.Any(l => l[0] == table && l[2] == t.TableName))
                 .Any(t => t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith(key)).Any(c => t.Rows.Cast<DataRow>().Any(r => Eq(r[c], id))));
         }
 
