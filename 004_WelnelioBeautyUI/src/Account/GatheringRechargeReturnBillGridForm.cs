@@ -64,14 +64,14 @@ namespace Welnelio.Beauty.UI.Account
                     // The header row is created before the bill lookup, because branch and date
                     // are read from it further down.
                     _GatheringBillMode.NewGatheringBillRow(_BillID, _BillTypeCode, 1);
-                    Beauty.DataEntity.SalesPackageBillDataSet spbby = Welnelio.Beauty.UI.Sales.SalesPackageBillMode.GetSalesPackageBillByBillID(_BillID);
-                    if (spbby.SalesPackageBill.Rows.Count > 0)
+                    Beauty.DataEntity.SalesPackageBillDataSet packageBillDS = Welnelio.Beauty.UI.Sales.SalesPackageBillMode.GetSalesPackageBillByBillID(_BillID);
+                    if (packageBillDS.SalesPackageBill.Rows.Count > 0)
                     {
-                        Beauty.DataEntity.SalesPackageBillDataSet.SalesPackageBillRow spbr = spbby.SalesPackageBill[0];
-                        _CustomerNameTextEdit.EditValue = spbr.IsCustomerNameNull() ? "" : spbr.CustomerName;
-                        _AmountTxtEdit.EditValue = spbr.IsUnPaidAmountNull() ? 0 : spbr.UnPaidAmount;
+                        Beauty.DataEntity.SalesPackageBillDataSet.SalesPackageBillRow rowHead = packageBillDS.SalesPackageBill[0];
+                        _CustomerNameTextEdit.EditValue = rowHead.IsCustomerNameNull() ? "" : rowHead.CustomerName;
+                        _AmountTxtEdit.EditValue = rowHead.IsUnPaidAmountNull() ? 0 : rowHead.UnPaidAmount;
                         // A null unpaid amount is treated as 0, which leaves nothing to refund.
-                        _UnPaidAmount = spbr.IsUnPaidAmountNull() ? 0 : spbr.UnPaidAmount;
+                        _UnPaidAmount = rowHead.IsUnPaidAmountNull() ? 0 : rowHead.UnPaidAmount;
                         _AmountTxtEdit.EditValue = _UnPaidAmount;//初始化结算金额，如果没输入金额，默认为剩余的欠款
                         // Card and point refunds are disabled for this bill type. Their buttons
                         // are also hidden in the designer.
@@ -457,8 +457,8 @@ namespace Welnelio.Beauty.UI.Account
                 return;
             }
 
-            decimal CashAmount = Convert.ToDecimal(_PayBankTextEdit.EditValue);
-            AddPay("银行卡", CashAmount, "", -1);
+            decimal BankCardAmount = Convert.ToDecimal(_PayBankTextEdit.EditValue);
+            AddPay("银行卡", BankCardAmount, "", -1);
         }
 
         private void _PayCustomerCardTextEdit_EditValueChanged(object sender, EventArgs e)

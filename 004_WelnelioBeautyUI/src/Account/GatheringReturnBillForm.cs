@@ -272,8 +272,8 @@ namespace Welnelio.Beauty.UI.Account
         }
         private void _BankCardAmountTextEdit_EditValueChanged(object sender, EventArgs e)
         {
-            decimal aliPayAmount = Convert.ToDecimal(_BankCardAmountTextEdit.EditValue + "" == "" ? 0 : _BankCardAmountTextEdit.EditValue);
-            if (aliPayAmount >= _UnPaidAmount)
+            decimal bankCardAmount = Convert.ToDecimal(_BankCardAmountTextEdit.EditValue + "" == "" ? 0 : _BankCardAmountTextEdit.EditValue);
+            if (bankCardAmount >= _UnPaidAmount)
             {
                 _BankCardAmountTextEdit.EditValue = _UnPaidAmount;
             }

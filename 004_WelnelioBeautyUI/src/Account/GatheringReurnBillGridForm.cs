@@ -54,7 +54,7 @@ namespace Welnelio.Beauty.UI.Account
         private void GatheringReurnBillGridForm_Load(object sender, EventArgs e)
         {
             decimal BlanceAmount = 0;
-            decimal NowUnPay = this.GetNowUnPay();
+            this.GetNowUnPay();
             // A balance box that cannot be converted is ignored, and the balance stays 0, which
             // leads to the cash tab.
             try
@@ -286,8 +286,7 @@ namespace Welnelio.Beauty.UI.Account
             {
                 case "Cash":
                     this._TabCash.PageVisible = true;
-                    decimal newCashCan = this.GetNowUnPay();
-                    this._PayCashTextEdit.EditValue = newCashCan;
+                    this._PayCashTextEdit.EditValue = this.GetNowUnPay();
                     break;
                 case "Bank":
                     this._TabBank.PageVisible = true;
@@ -518,9 +517,9 @@ namespace Welnelio.Beauty.UI.Account
 
             // Detached while the amount is clamped to what is still owed.
             this._PayCustomerCardTextEdit.EditValueChanged -= new EventHandler(_PayCustomerCardTextEdit_EditValueChanged);
-            decimal CoucherAmount = Convert.ToDecimal(this._PayCustomerCardTextEdit.EditValue);
+            decimal PayCustomerCard = Convert.ToDecimal(this._PayCustomerCardTextEdit.EditValue);
             decimal NowAmount = this.GetNowUnPay();
-            if (CoucherAmount >= NowAmount)
+            if (PayCustomerCard >= NowAmount)
             {
                 this._PayCustomerCardTextEdit.EditValue = NowAmount;
             }
@@ -560,7 +559,7 @@ namespace Welnelio.Beauty.UI.Account
 
             this._PayPointTextEdit.EditValueChanged -= new EventHandler(_PayPointTextEdit_EditValueChanged);
             decimal Amount = Convert.ToDecimal(this._PayPointTextEdit.EditValue);
-            decimal NowAmount = this.GetNowUnPay();
+            this.GetNowUnPay();
 
             // Shows the points used for the typed amount, in the same way as OK. This box is not
             // clamped to what is still owed.

@@ -17,7 +17,7 @@ namespace Welnelio.Beauty.UI.ControlEx
     {
         public override void DataBind()
         {
-            BranchDataSet.BranchDataTable DevData = Info.BranchMode.GetData();
+            BranchDataSet.BranchDataTable store = Info.BranchMode.GetData();
 
             // Cleared first so a repeated DataBind leaves exactly two columns.
             this.Properties.View.Columns.Clear();
@@ -39,7 +39,7 @@ namespace Welnelio.Beauty.UI.ControlEx
             this.Properties.View.Columns.AddRange(new GridColumn[] { viewcolumn, viewcolumn2 });
             // The column field names and DisplayMember and ValueMember must match columns of the
             // branch table.
-            this.Properties.DataSource = DevData;
+            this.Properties.DataSource = store;
             this.Properties.DisplayMember = "BranchName";            
             this.Properties.ValueMember = "BranchID";
             base.DataBind();

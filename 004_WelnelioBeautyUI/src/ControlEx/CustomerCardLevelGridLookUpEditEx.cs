@@ -14,40 +14,40 @@ namespace Welnelio.Beauty.UI.ControlEx
              // Clearing first keeps repeated DataBind calls from stacking duplicate columns in the
              // drop-down view.
              this.Properties.View.Columns.Clear();
-            DevExpress.XtraGrid.Columns.GridColumn gridTopCate = new DevExpress.XtraGrid.Columns.GridColumn();
-            DevExpress.XtraGrid.Columns.GridColumn gridCreateTime = new DevExpress.XtraGrid.Columns.GridColumn();
-            DevExpress.XtraGrid.Columns.GridColumn gridCreateUser = new DevExpress.XtraGrid.Columns.GridColumn();
-            gridTopCate.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
-            gridCreateTime.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
-            gridCreateUser.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            DevExpress.XtraGrid.Columns.GridColumn levelNameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            DevExpress.XtraGrid.Columns.GridColumn serviceDiscountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            DevExpress.XtraGrid.Columns.GridColumn productDiscountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            levelNameColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            serviceDiscountColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            productDiscountColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
         
-            gridTopCate.Name = "CustomerCardLevelName";
-            gridTopCate.Caption = "名称";
-            gridTopCate.FieldName = "CustomerCardLevelName";
-            gridTopCate.Visible = true;
+            levelNameColumn.Name = "CustomerCardLevelName";
+            levelNameColumn.Caption = "名称";
+            levelNameColumn.FieldName = "CustomerCardLevelName";
+            levelNameColumn.Visible = true;
             // All three columns share VisibleIndex 1, so their left-to-right order comes from the
             // AddRange order below rather than from these indexes.
-            gridTopCate.VisibleIndex = 1;
-            gridCreateTime.Name = "ServiceDiscount";
-            gridCreateTime.Caption = "服务折扣";
-            gridCreateTime.FieldName = "ServiceDiscount";
+            levelNameColumn.VisibleIndex = 1;
+            serviceDiscountColumn.Name = "ServiceDiscount";
+            serviceDiscountColumn.Caption = "服务折扣";
+            serviceDiscountColumn.FieldName = "ServiceDiscount";
             // "p0" multiplies by 100 and shows no decimals, so a stored 0.85 displays as 85%;
             // values are expected as fractions, not whole percentages.
-            gridCreateTime.DisplayFormat.FormatString = "p0";
-            gridCreateTime.DisplayFormat.FormatType = FormatType.Numeric;
-            gridCreateTime.Visible = true;
-            gridCreateTime.VisibleIndex = 1;
-            gridCreateUser.Name = "ProductDiscount";
-            gridCreateUser.Caption = "产品折扣";
-            gridCreateUser.FieldName = "ProductDiscount";
-            gridCreateUser.DisplayFormat.FormatString = "p0";
-            gridCreateUser.DisplayFormat.FormatType = FormatType.Numeric;
-            gridCreateUser.Visible = true;
-            gridCreateUser.VisibleIndex = 1;
+            serviceDiscountColumn.DisplayFormat.FormatString = "p0";
+            serviceDiscountColumn.DisplayFormat.FormatType = FormatType.Numeric;
+            serviceDiscountColumn.Visible = true;
+            serviceDiscountColumn.VisibleIndex = 1;
+            productDiscountColumn.Name = "ProductDiscount";
+            productDiscountColumn.Caption = "产品折扣";
+            productDiscountColumn.FieldName = "ProductDiscount";
+            productDiscountColumn.DisplayFormat.FormatString = "p0";
+            productDiscountColumn.DisplayFormat.FormatType = FormatType.Numeric;
+            productDiscountColumn.Visible = true;
+            productDiscountColumn.VisibleIndex = 1;
             this.Properties.View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            gridTopCate,
-            gridCreateTime,
-            gridCreateUser});
+            levelNameColumn,
+            serviceDiscountColumn,
+            productDiscountColumn});
 
             this.Properties.DataSource = dt;
             Properties.DisplayMember = "CustomerCardLevelName";
@@ -64,12 +64,12 @@ namespace Welnelio.Beauty.UI.ControlEx
         /// <returns></returns>
         public static RepositoryItemGridLookUpEdit GetCustomerCardLevelRepository()
         {
-            CustomerCardLevelGridLookUpEditEx topCateEdit = new CustomerCardLevelGridLookUpEditEx();
-            topCateEdit.DataBind();
+            CustomerCardLevelGridLookUpEditEx levelEdit = new CustomerCardLevelGridLookUpEditEx();
+            levelEdit.DataBind();
 
             // Clone yields a grid-cell editor carrying the same data source, columns and members;
             // the throwaway editor only serves to build these settings once.
-            return (topCateEdit.Properties.Clone()) as RepositoryItemGridLookUpEdit;
+            return (levelEdit.Properties.Clone()) as RepositoryItemGridLookUpEdit;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Welnelio.Beauty.UI.ControlEx
     {
         public override void DataBind()
         {
-            DepartmentDataSet.DepartmentDataTable DevData = Info.BaseMode.GetDepartmentData();
+            DepartmentDataSet.DepartmentDataTable store = Info.BaseMode.GetDepartmentData();
             // Columns are cleared first so calling DataBind again replaces the two columns instead
             // of adding duplicates.
             this.Properties.View.Columns.Clear();
@@ -40,7 +40,7 @@ namespace Welnelio.Beauty.UI.ControlEx
             this.Properties.View.Columns.AddRange(new GridColumn[] { viewcolumn, viewcolumn2 });
             // The field names given to the columns and to DisplayMember and ValueMember must match
             // columns of the department table.
-            this.Properties.DataSource = DevData;
+            this.Properties.DataSource = store;
             this.Properties.DisplayMember = "DepartmentName";            
             this.Properties.ValueMember = "DepartmentID";
             base.DataBind();

@@ -57,14 +57,13 @@ namespace Welnelio.Beauty.UI.ControlEx
          */ 
         public static RepositoryItemGridLookUpEdit GetSupplierRepository()
         {
-            SupplierGridLookUpEditEx memberRepository = new SupplierGridLookUpEditEx();
+            SupplierGridLookUpEditEx supplierEdit = new SupplierGridLookUpEditEx();
             // DataBind runs before cloning, so the clone keeps the columns, data source and
             // members.
-            memberRepository.DataBind();
+            supplierEdit.DataBind();
             // The cloned properties can serve as a grid cell editor. Its data is loaded once, when
             // this method is called.
-            RepositoryItemGridLookUpEdit memberResRepository = memberRepository.Properties.Clone() as RepositoryItemGridLookUpEdit;
-            return memberResRepository;
+            return supplierEdit.Properties.Clone() as RepositoryItemGridLookUpEdit;
         }
     }
 }

@@ -73,7 +73,7 @@ namespace Welnelio.Beauty.UI.Customers
         // 执行查询
         protected override void Search()
         {
-            ArrayList a = new ArrayList();
+            ArrayList conditions = new ArrayList();
 
             object[] p;
 
@@ -82,43 +82,43 @@ namespace Welnelio.Beauty.UI.Customers
             if (string.Concat(this._BranchGridLookUpEditEx.EditValue) != "")
             {
                 p = new object[] { "BranchID", this._BranchGridLookUpEditEx.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._CustomerCardLevelGridLookUpEditEx.EditValue) != "")
             {
                 p = new object[] { "CustomerCardLevelID", this._CustomerCardLevelGridLookUpEditEx.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._NameTextEdit.EditValue) != "")
             {
                 p = new object[] { "CustomerName", this._NameTextEdit.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._NumberTextEdit.EditValue) != "")
             {
                 p = new object[] { "CustomerNumber", this._NumberTextEdit.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._MobileTextEdit.EditValue) != "")
             {
                 p = new object[] { "Mobile", this._MobileTextEdit.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._CardNumberTextEdit.EditValue) != "")
             {
                 p = new object[] { "CustomerCardNumber", this._CardNumberTextEdit.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             if (string.Concat(this._CustomerCardStatusGridLookUpEditEx.EditValue) != "")
             {
                 p = new object[] { "CustomerCardStatusCode", this._CustomerCardStatusGridLookUpEditEx.EditValue };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             // The expiration filter is added only when checked; unchecked sends nothing rather
@@ -126,12 +126,12 @@ namespace Welnelio.Beauty.UI.Customers
             if (this._IsExpiratioCheckEdit.Checked)
             {
                 p = new object[] { "Expiration", this._IsExpiratioCheckEdit.Checked };
-                a.Add(p);
+                conditions.Add(p);
             }
 
             // Each entry is a {field name, value} pair; with no filters set this is an empty
             // array, and the search is run with no conditions.
-            object[][] searchArgs = (object[][])a.ToArray(typeof(object[]));
+            object[][] searchArgs = (object[][])conditions.ToArray(typeof(object[]));
 
             this._CustomerCardBindingSource.DataSource = CustomerCardMode.Search(searchArgs);
             // Column widths are refit after each query because automatic column width is off.

@@ -38,52 +38,52 @@ namespace Welnelio.Beauty.UI.Info
 
         protected override void Search()
         {
-            ArrayList al = new ArrayList();
-            object[] oa1 = null;
+            ArrayList searchItems = new ArrayList();
+            object[] searchItem = null;
             // Appending "" turns a null EditValue into an empty string, so a cleared editor adds
             // no filter; with nothing entered, the search runs with an empty filter array.
             if (_PackageTypeGridLookUpEditEx.EditValue + "" != "")
             {
-                oa1 = new object[2];
-                oa1[0] = "PackageTypeID";
-                oa1[1] = _PackageTypeGridLookUpEditEx.EditValue;
-                al.Add(oa1);
+                searchItem = new object[2];
+                searchItem[0] = "PackageTypeID";
+                searchItem[1] = _PackageTypeGridLookUpEditEx.EditValue;
+                searchItems.Add(searchItem);
             }
             if (_PackageNumberTextEdit.EditValue + "" != "")
             {
-                oa1 = new object[2];
-                oa1[0] = "PackageNumber";
-                oa1[1] = _PackageNumberTextEdit.EditValue;
-                al.Add(oa1);
+                searchItem = new object[2];
+                searchItem[0] = "PackageNumber";
+                searchItem[1] = _PackageNumberTextEdit.EditValue;
+                searchItems.Add(searchItem);
             }
             if (_PackageNameTextEdit.EditValue + "" != "")
             {
-                oa1 = new object[2];
-                oa1[0] = "PackageName";
-                oa1[1] = _PackageNameTextEdit.EditValue;
-                al.Add(oa1);
+                searchItem = new object[2];
+                searchItem[0] = "PackageName";
+                searchItem[1] = _PackageNameTextEdit.EditValue;
+                searchItems.Add(searchItem);
             }
             // Each filter is a pair of field name and value, e.g. {"PackageNumber", "P01"}; two
             // filled editors give a 2-element array.
-            object[][] oa3 = (object[][])al.ToArray(typeof(object[]));
-            _PackageBindingSource.DataSource = PackageMode.Search(oa3);
+            object[][] criterion = (object[][])searchItems.ToArray(typeof(object[]));
+            _PackageBindingSource.DataSource = PackageMode.Search(criterion);
             gridView1.BestFitColumns();
         }
 
         protected override void New()
         {
-            PackageDocForm pdf = new PackageDocForm(0, DocEditMode.New);
-            pdf.MdiParent = this.MdiParent;
-            pdf.Show();
+            PackageDocForm docForm = new PackageDocForm(0, DocEditMode.New);
+            docForm.MdiParent = this.MdiParent;
+            docForm.Show();
         }
 
         protected override void Edit()
         {
                 DataRowView drv = (DataRowView)_PackageBindingSource.Current;
                 int packageID = (int)drv["PackageID"];
-                PackageDocForm pdf = new PackageDocForm(packageID, DocEditMode.Edit);
-                pdf.MdiParent = this.MdiParent;
-                pdf.Show();
+                PackageDocForm docForm = new PackageDocForm(packageID, DocEditMode.Edit);
+                docForm.MdiParent = this.MdiParent;
+                docForm.Show();
         }
 
         protected override void Delete()

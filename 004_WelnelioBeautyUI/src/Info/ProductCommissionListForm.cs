@@ -61,8 +61,8 @@ namespace Welnelio.Beauty.UI.Info
             // Accepting changes marks the copied rows unchanged, so the editor sees them as
             // existing records rather than new inserts.
             productCommissionDT.AcceptChanges();
-            var pOrderDocForm = new ProductCommissionDocForm(0, DocEditMode.Edit, productCommissionDT) { MdiParent = this.MdiParent };
-            pOrderDocForm.Show();
+            var docForm = new ProductCommissionDocForm(0, DocEditMode.Edit, productCommissionDT) { MdiParent = this.MdiParent };
+            docForm.Show();
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace Welnelio.Beauty.UI.Info
         /// </summary>
         protected override void New()
         {
-            var pOrderDocForm = new ProductCommissionDocForm(0, DocEditMode.New, null) { MdiParent = this.MdiParent };
-            pOrderDocForm.Show();
+            var docForm = new ProductCommissionDocForm(0, DocEditMode.New, null) { MdiParent = this.MdiParent };
+            docForm.Show();
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace Welnelio.Beauty.UI.Info
             // Deletes only the current row, not the whole multi-selection; an empty grid leaves
             // Current null.
             var drv = (System.Data.DataRowView)this._ProductCommissionBindingSource.Current;
-            int pID = (int)drv["ProductCommissionID"];
+            int productCommissionID = (int)drv["ProductCommissionID"];
 
-            var msg = ProductCommissionMode.Delete(pID);
+            var msg = ProductCommissionMode.Delete(productCommissionID);
 
             // An empty message means success; only then is the grid row removed, otherwise the
             // server's message is shown and the row stays.

@@ -86,10 +86,10 @@ namespace Welnelio.Beauty.UI.Main
             {
                 //保存
                 Cursor.Current = Cursors.WaitCursor;
-                String strOk = Save();
+                String errorMessage = Save();
                 // Only an exact empty string means success; null or any text gives the generic
                 // failure warning, and the text itself is not shown.
-                if (strOk == "")
+                if (errorMessage == "")
                 {
                     ShowInfo("保存成功！");
                 }

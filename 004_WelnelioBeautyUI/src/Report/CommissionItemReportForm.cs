@@ -97,9 +97,9 @@ namespace Welnelio.Beauty.UI.Report
             // Each filter is sent as a name and value pair. The service receives an empty array
             // when no filter is set.
             object[][] par = (object[][])parameter.ToArray(typeof(object[]));
-            using (Welnelio.Beauty.UI.Sales.SalesBillWS.SalesBillServiceClient netCMB = new UI.Sales.SalesBillWS.SalesBillServiceClient())
+            using (Welnelio.Beauty.UI.Sales.SalesBillWS.SalesBillServiceClient client = new UI.Sales.SalesBillWS.SalesBillServiceClient())
             {
-                bindingSource1.DataSource = netCMB.GetCommissionItem(par);
+                bindingSource1.DataSource = client.GetCommissionItem(par);
             }
         }
         #endregion

@@ -156,12 +156,12 @@ namespace Welnelio.Beauty.UI.Sales
             {
                 try
                 {
-                    string unPaidAmount = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["UnPaidAmount"]);
+                    string unPaidText = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["UnPaidAmount"]);
                     // The display text is formatted with "C2", so it starts with a currency
                     // symbol; Substring(1) strips that one character before parsing, e.g. "¥12.50"
                     // gives 12.50. A format without a leading symbol would drop a digit.
-                    decimal totalAmount = Convert.ToDecimal(unPaidAmount.Substring(1));
-                    if (totalAmount > 0)
+                    decimal unPaidAmount = Convert.ToDecimal(unPaidText.Substring(1));
+                    if (unPaidAmount > 0)
                     {
                         e.Appearance.BackColor = Color.Pink;
                     }
@@ -170,9 +170,9 @@ namespace Welnelio.Beauty.UI.Sales
                     // Amount uses "n2", which has no prefix, so its text is parsed whole. This
                     // check runs after the unpaid check, so a row with a negative amount shows
                     // aquamarine even when it also has an unpaid balance.
-                    string amount = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["Amount"]);
-                    decimal bonus = Convert.ToDecimal(amount);
-                    if (bonus < 0)
+                    string amountText = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["Amount"]);
+                    decimal amount = Convert.ToDecimal(amountText);
+                    if (amount < 0)
                     {
                         e.Appearance.BackColor = Color.Aquamarine;
                     }

@@ -449,24 +449,24 @@ namespace Welnelio.Beauty.UI.Sales
                     // Payment is skipped only when the bill has no product lines and every service
                     // line uses a package. One product line, or one service line without a
                     // package, opens payment.
-                    bool IsPay = true;
+                    bool IsPackageOnly = true;
                     if (_SalesBillMode.SalesBillDS.SalesProductItem.Rows.Count > 0)
                     {
-                        IsPay = false;
+                        IsPackageOnly = false;
                     }
-                    if (IsPay)
+                    if (IsPackageOnly)
                     {
                         //判断是不是有服务不是套餐消费的
                         foreach (SalesBillDataSet.SalesServiceItemRow Row in _SalesBillMode.SalesBillDS.SalesServiceItem)
                         {
                             if (Row.IsSalesPackageBillIDNull())
                             {
-                                IsPay = false;
+                                IsPackageOnly = false;
                                 break;
                             }
                         }
                     }
-                    if (!IsPay)
+                    if (!IsPackageOnly)
                     {
                         this.Pay();
                     }

@@ -203,13 +203,13 @@ namespace Welnelio.Beauty.UI.Sales
             {
                 try
                 {
-                    string buyqty = view.GetRowCellDisplayText(e.RowHandle, view.Columns["UnPaidAmount"]);
+                    string unPaidText = view.GetRowCellDisplayText(e.RowHandle, view.Columns["UnPaidAmount"]);
                     // The display text is formatted with "C2", so the first character is dropped
                     // as the currency symbol before parsing. For example, a symbol followed by
                     // "12.50" parses to 12.50. Text that still fails to parse is swallowed by the
                     // empty catch, and that row keeps its default colour.
-                    decimal paidQty = Convert.ToDecimal(buyqty.Substring(1));
-                    if (paidQty > 0)
+                    decimal unPaidAmount = Convert.ToDecimal(unPaidText.Substring(1));
+                    if (unPaidAmount > 0)
                     {
                         e.Appearance.BackColor = Color.Pink;
                     }

@@ -452,10 +452,10 @@ namespace Welnelio.Beauty.UI.Sales
 
         private void _PackageBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Welnelio.Beauty.UI.Info.PackageListForm notSellProductBillGridForm = new Welnelio.Beauty.UI.Info.PackageListForm(ListEditMode.SingleSelect);
-            if (notSellProductBillGridForm.ShowDialog() == DialogResult.OK)
+            Welnelio.Beauty.UI.Info.PackageListForm packageListForm = new Welnelio.Beauty.UI.Info.PackageListForm(ListEditMode.SingleSelect);
+            if (packageListForm.ShowDialog() == DialogResult.OK)
             {
-                int packageID = Convert.ToInt32(notSellProductBillGridForm.CurrentRow["PackageID"]);
+                int packageID = Convert.ToInt32(packageListForm.CurrentRow["PackageID"]);
                 string errorMsg = _SalesPackageBillMode.ImportPackage(packageID);
                 if (errorMsg != "")
                 {

@@ -209,14 +209,14 @@ namespace Welnelio.Beauty.UI.Sales
             {
                 try
                 {
-                    string category = view.GetRowCellDisplayText(e.RowHandle, view.Columns["UnPaidAmount"]);
+                    string unPaidText = view.GetRowCellDisplayText(e.RowHandle, view.Columns["UnPaidAmount"]);
 
                     // UnPaidAmount is shown with the "C2" currency format, so the display text
                     // starts with the currency symbol. Substring(1) drops it before parsing, e.g.
                     // "¥12.50" gives 12.50. Any text that fails to parse throws, the catch
                     // swallows it, and the row keeps its default colour.
-                    decimal d = Convert.ToDecimal(category.Substring(1));
-                    if (d > 0)
+                    decimal unPaidAmount = Convert.ToDecimal(unPaidText.Substring(1));
+                    if (unPaidAmount > 0)
                     {
                         e.Appearance.BackColor = System.Drawing.Color.Pink;
                     }

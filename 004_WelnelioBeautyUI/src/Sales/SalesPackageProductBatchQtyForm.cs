@@ -144,14 +144,14 @@ namespace Welnelio.Beauty.UI.Sales
                             {
                                  ExpirationDate = System.Convert.ToDateTime(row["ExpirationDate"]);
                             }
-                            bool bol = true;
+                            bool isNew = true;
                             foreach (SalesPackageBillDataSet.SalesPackageBatchQtyRow rowSalesBatch in _SalesPackageBillMode.SalesPackageBillDS.SalesPackageBatchQty)
                             {
                                 if (rowSalesBatch.RowState == DataRowState.Deleted) continue;
 
                                 if (rowSalesBatch.SalesPackageProductItemID == _SalesPackageProductItemID && rowSalesBatch.BatchNumber==BatchNumber)
                                 {
-                                    bol = false;
+                                    isNew = false;
                                     // When the batch is already on this item, any pending edit is
                                     // committed and the existing quantity is kept; the picked
                                     // quantity is not added to it.
@@ -163,7 +163,7 @@ namespace Welnelio.Beauty.UI.Sales
 
                            
 
-                            if (bol)
+                            if (isNew)
                             {
                                 //向表里加入
                                 _SalesPackageBillMode.NewBatchQtyRow(_SalesPackageProductItemID, BatchNumber, ExpirationDate, ProductionDate, qty);

@@ -119,17 +119,17 @@ namespace Welnelio.Beauty.UI.Sales
                         }
                         // True means the batch is not yet listed for this item; an existing row
                         // keeps its quantity, so picking a batch again adds no duplicate.
-                        bool IsFind = true;
+                        bool IsNew = true;
                         foreach (SalesBillDataSet.SalesBatchQtyRow Row in _SalesBillMode.SalesBillDS.SalesBatchQty)
                         {
                             if (Row.RowState == System.Data.DataRowState.Deleted) continue;
                             if (Row.SalesProductItemID == _SalesProductItemID && Row.BatchNumber == BatchNumber)
                             {
-                                IsFind = false;
+                                IsNew = false;
                                 Row.EndEdit(); break;
                             }                            
                         }
-                        if (IsFind)
+                        if (IsNew)
                         {
                             _SalesBillMode.NewBatchQtyRow(_SalesProductItemID, BatchNumber,
                                 ExpirationDate, ProductionDate, BatchQty);

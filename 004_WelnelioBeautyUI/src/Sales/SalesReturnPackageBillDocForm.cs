@@ -280,15 +280,15 @@ namespace Welnelio.Beauty.UI.Sales
                 // Batch rows are matched to the product by SalesReturnProductItemID over the whole
                 // table, not through the relation, so rows left over from other products are
                 // ignored.
-                foreach (SalesReturnBillDataSet.SalesReturnBatchQtyRow gr in this._SalesReturnBillMode.SalesReturnBillDS.SalesReturnBatchQty)
+                foreach (SalesReturnBillDataSet.SalesReturnBatchQtyRow batchRow in this._SalesReturnBillMode.SalesReturnBillDS.SalesReturnBatchQty)
                 {
-                    if (gr.RowState == DataRowState.Deleted)
+                    if (batchRow.RowState == DataRowState.Deleted)
                     {
                         continue;
                     }
-                    if (gr.SalesReturnProductItemID == pr.SalesReturnProductItemID)
+                    if (batchRow.SalesReturnProductItemID == pr.SalesReturnProductItemID)
                     {
-                        qty += gr.BatchQty;
+                        qty += batchRow.BatchQty;
                     }
                 }
 
@@ -479,7 +479,7 @@ namespace Welnelio.Beauty.UI.Sales
             DataRowView rv = (DataRowView)this.ProductItemBindingSource.Current;
             if (rv != null)
             {
-                int k = (int)rv["SalesReturnProductItemID"];
+                int salesReturnProductItemID = (int)rv["SalesReturnProductItemID"];
                 // A product must be chosen before batches can be set, because the batch form needs
                 // the product ID.
                 if (rv["ProductID"] == DBNull.Value)
@@ -488,7 +488,7 @@ namespace Welnelio.Beauty.UI.Sales
                     return;
                 }
                 int productID = (int)rv["ProductID"];
-                SalesReturnProductBatchQtyForm f = new SalesReturnProductBatchQtyForm(k, this._SalesReturnBillMode, productID);
+                SalesReturnProductBatchQtyForm f = new SalesReturnProductBatchQtyForm(salesReturnProductItemID, this._SalesReturnBillMode, productID);
                 // The batch form edits through the product item binding source and its batch
                 // relation, so changes land in the same data set and are counted by the quantity
                 // check in ValidateData.
