@@ -1,5 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Welnelio.Beauty.DataEntity;
 using Welnelio.Beauty.UI.Customers;
 using Welnelio.Beauty.UI.Info;
@@ -196,6 +199,47 @@ namespace Welnelio.Beauty.Tests.Modes
             Assert.Equal("", TestData.Settle(refund.HeaderRow.SalesReturnBillID, BillTypeCode.SalesReturnBill, -1, "会员卡", 130, card));
 
             Assert.Equal(130m, TestData.Balance(card));
+        }
+
+        [Fact]
+        public void PackageRefund_SettledWithPrintTicked_PrintsTheReceiptOnTheTicketSetting()
+        {
+            SalesPackageBillMode sale = SellPackage(TestData.NewCard(1), TestData.NewService(100), 1);
+            SalesReturnBillMode refund = new SalesReturnBillMode();
+            refund.NewSalesReturnBillRow();
+            refund.ImportSalesPackageBill(sale.HeaderRow.SalesPackageBillID);
+            Assert.Equal("", refund.Update());
+            string printer = "TestPrinter_" + Guid.NewGuid().ToString("N");
+            string folder = Path.Combine(Path.GetTempPath(), printer);
+            Context.BillPrinter = printer;
+            Context.UsedPrintType = PrintType.Ticket;
+            try
+            {
+                using (SalesReturnPackageBillDocForm form = Forms.Open(new SalesReturnPackageBillDocForm(refund.HeaderRow.SalesReturnBillID, UI.Main.DocEditMode.Edit)))
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        UI.Account.GatheringReurnBillGridForm dialog = Application.OpenForms.OfType<UI.Account.GatheringReurnBillGridForm>().FirstOrDefault();
+                        if (dialog == null)
+                            return;
+                        timer.Stop();
+                        ((DevExpress.XtraEditors.CheckEdit)Forms.Field(dialog, "_PrintCheckEdit")).Checked = true;
+                        Forms.Call(dialog, "_AddBtn_Cash_Click", null, null);
+                        Forms.Answer(() => Forms.Call(dialog, "OK"));
+                    };
+                    timer.Start();
+                    Forms.Call(form, "Pay");
+                }
+                Assert.Single(Directory.GetFiles(folder, "SalesReturnBillRecipetReport_*.txt"));
+                Assert.Empty(Directory.GetFiles(folder, "SalesReturnBillReport_*.txt"));
+            }
+            finally
+            {
+                Context.BillPrinter = null;
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
         }
     }
 }

@@ -424,9 +424,9 @@ namespace Welnelio.Beauty.UI.Sales
                 this._MainBindingSource.DataSource = this._SalesReturnBillMode.SalesReturnBillDS.SalesReturnBill;
                 if (f.Print)
                 {
-                    // With the ServiceBill print type the receipt is printed; any other type prints
+                    // With the Ticket print type the receipt is printed; any other type prints
                     // the full refund bill.
-                    if (Context.UsedPrintType == PrintType.ServiceBill)
+                    if (Context.UsedPrintType == PrintType.Ticket)
                     {
                         this.PrintSalesReturnBillRecipetReport();
                     }
